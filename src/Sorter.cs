@@ -16,7 +16,7 @@ namespace ProjectSetup
             if (value is ObservableCollection<OBMETROProject>)
             {
                 view = new PagedCollectionView(value as ObservableCollection<OBMETROProject>);
-                view.SortDescriptions.Add(new SortDescription("Name", ListSortDirection.Ascending));
+                view.SortDescriptions.Add(new SortDescription("PROJNAME", ListSortDirection.Ascending));
             }
             else if (value is ObservableCollection<RPLWOGroup>)
             {

@@ -122,7 +122,7 @@ namespace ProjectSetup
             {
                 for (int i = 0; i < _Releases.Count; i++)
                 {
-                    if(_SelectedOBMETROProject.ID.ToString() == _Releases[i].Code)
+                    if(_SelectedOBMETROProject.ID.ToString() == _Releases[i].CODE)
                     {
                         lstFilter.SelectedItem = _Releases[i];
                         break;
@@ -189,7 +189,7 @@ namespace ProjectSetup
                     {
                         cIn += ",";
                     }
-                    cIn += "'" + (field.Code ?? "").Replace("'", "''") + "'";
+                    cIn += "'" + (field.CODE ?? "").Replace("'", "''") + "'";
                 }
                 cSortFilter = (string)cboFilter.SelectedItem;
 				if (cSortFilter == "Project")
@@ -224,7 +224,7 @@ namespace ProjectSetup
                     {
                         cIn += ",";
                     }
-                    cIn += "'" + (field.Code ?? "").Replace("'", "''") + "'";
+                    cIn += "'" + (field.CODE ?? "").Replace("'", "''") + "'";
                 }
                 cSortFilter = (string)cboFilter2.SelectedItem;
                 if (cSortFilter == "Project")
@@ -259,7 +259,7 @@ namespace ProjectSetup
                     {
                         cIn += ",";
                     }
-                    cIn += "'" + (field.Code ?? "").Replace("'", "''") + "'";
+                    cIn += "'" + (field.CODE ?? "").Replace("'", "''") + "'";
                 }
                 cSortFilter = (string)cboFilter3.SelectedItem;
                 if (cSortFilter == "Project")
@@ -294,7 +294,7 @@ namespace ProjectSetup
                     {
                         cIn += ",";
                     }
-                    cIn += "'" + (field.Code ?? "").Replace("'", "''") + "'";
+                    cIn += "'" + (field.CODE ?? "").Replace("'", "''") + "'";
                 }
                 cSortFilter = (string)cboFilter4.SelectedItem;
                 if (cSortFilter == "Project")

@@ -28,7 +28,7 @@ namespace ProjectSetup
             _Project = new OBMETROProject();
             _Project.StartDate = DateTime.Today;
             _Project.EndDate = DateTime.Today;
-            _Project.Name = "";
+            _Project.PROJNAME = "";
             _Project.Company = "";
             _Project.Department = "";
             _Project.WOGroups = new ObservableCollection<RPLWOGroup>();
@@ -58,7 +58,7 @@ namespace ProjectSetup
             dtTo.SelectedDate = _Project.EndDate;
             txtCompany.Text = _Project.Company;
             txtDepartment.Text = _Project.Department;
-            txtProject.Text = _Project.Name;
+            txtProject.Text = _Project.PROJNAME;
             chkActive.IsChecked = _Project.Active;
 
             ObservableCollection<OBMETROProject> root = new ObservableCollection<OBMETROProject>();
@@ -140,7 +140,7 @@ namespace ProjectSetup
 
             _Project.Company = txtCompany.Text;
             _Project.Department = txtDepartment.Text;
-            _Project.Name = txtProject.Text;
+            _Project.PROJNAME = txtProject.Text;
             _Project.StartDate = dtFrom.SelectedDate.Value;
             _Project.EndDate = dtTo.SelectedDate.Value;
             _Project.Active = chkActive.IsChecked.Value;
