@@ -1,8 +1,6 @@
 namespace ProjectSetup.GalneMex {
     using System;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
         public void ClearProgressAsync(string idKey, object userState) {
@@ -40,9 +38,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetLanguageByIDCompleted(object state) {
-            if ((this.GetLanguageByIDCompleted != null)) {
+            if ((this.bm != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLanguageByIDCompleted(this, new GetLanguageByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bm(this, new GetLanguageByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -86,9 +84,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetTextByIDCompleted(object state) {
-            if ((this.GetTextByIDCompleted != null)) {
+            if ((this.bn != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetTextByIDCompleted(this, new GetTextByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bn(this, new GetTextByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -132,9 +130,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetLanguageByIDsCompleted(object state) {
-            if ((this.GetLanguageByIDsCompleted != null)) {
+            if ((this.bo != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLanguageByIDsCompleted(this, new GetLanguageByIDsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bo(this, new GetLanguageByIDsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +177,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateSecurityListsCompleted(object state) {
-            if ((this.CreateSecurityListsCompleted != null)) {
+            if ((this.bp != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateSecurityListsCompleted(this, new CreateSecurityListsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bp(this, new CreateSecurityListsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -226,9 +224,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetGlobalCompleted(object state) {
-            if ((this.GetGlobalCompleted != null)) {
+            if ((this.bq != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetGlobalCompleted(this, new GetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bq(this, new GetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +271,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSetGlobalCompleted(object state) {
-            if ((this.SetGlobalCompleted != null)) {
+            if ((this.br != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.SetGlobalCompleted(this, new SetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.br(this, new SetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -322,9 +320,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAuthenticateCompleted(object state) {
-            if ((this.AuthenticateCompleted != null)) {
+            if ((this.bs != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.AuthenticateCompleted(this, new AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bs(this, new AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,9 +368,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAbortReportCompleted(object state) {
-            if ((this.AbortReportCompleted != null)) {
+            if ((this.bt != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.AbortReportCompleted(this, new AbortReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bt(this, new AbortReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -417,9 +415,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnRunSavedReportCompleted(object state) {
-            if ((this.RunSavedReportCompleted != null)) {
+            if ((this.bu != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.RunSavedReportCompleted(this, new RunSavedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bu(this, new RunSavedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -468,9 +466,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateReportCompleted(object state) {
-            if ((this.CreateReportCompleted != null)) {
+            if ((this.bv != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateReportCompleted(this, new CreateReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bv(this, new CreateReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -521,9 +519,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateReportExternalCompleted(object state) {
-            if ((this.CreateReportExternalCompleted != null)) {
+            if ((this.bw != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateReportExternalCompleted(this, new CreateReportExternalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bw(this, new CreateReportExternalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -4,6 +4,48 @@ namespace ProjectSetup.GalneMex {
     
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<ProjectSetup.GalneMex.UtilitySoap>, ProjectSetup.GalneMex.UtilitySoap {
         
+        private System.EventHandler<_InternalExecuteSQLExportCompletedEventArgs> ey;
+        
+        private System.EventHandler<VerifySQLCompletedEventArgs> ez;
+        
+        private System.EventHandler<InternalVerifySQLCompletedEventArgs> fa;
+        
+        private System.EventHandler<_VerifySQLCompletedEventArgs> fb;
+        
+        private System.EventHandler<_InternalVerifySQLCompletedEventArgs> fc;
+        
+        private System.EventHandler<DAFISProcessTransactionCompletedEventArgs> fd;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fe;
+        
+        private System.EventHandler<CreateFromEasyNetCompletedEventArgs> ff;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fg;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fh;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fi;
+        
+        private System.EventHandler<DispCreateWOCompletedEventArgs> fj;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fk;
+        
+        private System.EventHandler<DispSaveWOCompletedEventArgs> fl;
+        
+        private System.EventHandler<DispEmployeeFromLogonCompletedEventArgs> fm;
+        
+        private System.EventHandler<DispReassignCompletedEventArgs> fn;
+        
+        private System.EventHandler<DispUpdateAssignedToCompletedEventArgs> fo;
+        
+        private System.EventHandler<DispUpdateStatusCompletedEventArgs> fp;
+        
+        private System.EventHandler<DispCreateTechCompletedEventArgs> fq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fr;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fs;
+        
         public event System.EventHandler<_InternalExecuteSQLExportCompletedEventArgs> _InternalExecuteSQLExportCompleted {
             add {
                 this.ey += value;

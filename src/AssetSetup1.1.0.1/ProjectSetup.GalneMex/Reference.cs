@@ -4,6 +4,50 @@ namespace ProjectSetup.GalneMex {
     /// <remarks/>
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
+        private System.EventHandler<DispGetEmpListCompletedEventArgs> ap;
+        
+        private System.EventHandler<PageWOCompletedEventArgs> aq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ar;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> at;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> au;
+        
+        private System.EventHandler<GetImageDataCompletedEventArgs> av;
+        
+        private System.EventHandler<GetCompleteSystemTreeCompletedEventArgs> aw;
+        
+        private System.EventHandler<GetRootSystemTagCompletedEventArgs> ax;
+        
+        private System.EventHandler<GetReportsDescriptionCompletedEventArgs> ay;
+        
+        private System.EventHandler<GetExpansionTypeCompletedEventArgs> az;
+        
+        private System.EventHandler<GetExpansionTypesCompletedEventArgs> ba;
+        
+        private System.EventHandler<GetDescriptionFromCodeCompletedEventArgs> bb;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bc;
+        
+        private System.EventHandler<UniqueTableCodeCompletedEventArgs> bd;
+        
+        private System.EventHandler<UniqueTechCodeCompletedEventArgs> be;
+        
+        private System.EventHandler<UniquePrcCodeCompletedEventArgs> bf;
+        
+        private System.EventHandler<UniqueTaskCodeCompletedEventArgs> bg;
+        
+        private System.EventHandler<UniqueCodeCompletedEventArgs> bh;
+        
+        private System.EventHandler<SetupProgressCompletedEventArgs> bi;
+        
+        private System.EventHandler<CheckProgressCompletedEventArgs> bj;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bk;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> bl;
+        
         public UtilitySoapClient() {
         }
         

@@ -17,6 +17,48 @@ namespace ProjectSetup.GalneMex {
 
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<ProjectSetup.GalneMex.UtilitySoap>, ProjectSetup.GalneMex.UtilitySoap {
 
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ed;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ee;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ef;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eg;
+
+        private System.EventHandler<ExecuteSQLRecordsConcatCompletedEventArgs> eh;
+
+        private System.EventHandler<InternalExecuteSQLRecordsConcatCompletedEventArgs> ei;
+
+        private System.EventHandler<_ExecuteSQLRecordsConcatCompletedEventArgs> ej;
+
+        private System.EventHandler<_InternalExecuteSQLRecordsConcatCompletedEventArgs> ek;
+
+        private System.EventHandler<DeleteCursorCompletedEventArgs> el;
+
+        private System.EventHandler<InternalDeleteCursorCompletedEventArgs> em;
+
+        private System.EventHandler<ExecuteSQLRecordsetDataCompletedEventArgs> en;
+
+        private System.EventHandler<InternalExecuteSQLRecordsetDataCompletedEventArgs> eo;
+
+        private System.EventHandler<_ExecuteSQLRecordsetDataCompletedEventArgs> ep;
+
+        private System.EventHandler<_InternalExecuteSQLRecordsetDataCompletedEventArgs> eq;
+
+        private System.EventHandler<ExecuteSQLRecordsPageCompletedEventArgs> er;
+
+        private System.EventHandler<InternalExecuteSQLRecordsPageCompletedEventArgs> es;
+
+        private System.EventHandler<_ExecuteSQLRecordsPageCompletedEventArgs> et;
+
+        private System.EventHandler<_InternalExecuteSQLRecordsPageCompletedEventArgs> eu;
+
+        private System.EventHandler<ExecuteSQLExportCompletedEventArgs> ev;
+
+        private System.EventHandler<InternalExecuteSQLExportCompletedEventArgs> ew;
+
+        private System.EventHandler<_ExecuteSQLExportCompletedEventArgs> ex;
+
         #region UtilitySoap Local Events
 
 		public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ExecuteSQLSequenceInsertCompleted

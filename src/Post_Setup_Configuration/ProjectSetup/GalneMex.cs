@@ -4,6 +4,52 @@ namespace ProjectSetup.GalneMex {
     
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<ProjectSetup.GalneMex.UtilitySoap>, ProjectSetup.GalneMex.UtilitySoap {
 
+        private System.EventHandler<GetLanguageByIDCompletedEventArgs> bm;
+
+        private System.EventHandler<GetTextByIDCompletedEventArgs> bn;
+
+        private System.EventHandler<GetLanguageByIDsCompletedEventArgs> bo;
+
+        private System.EventHandler<CreateSecurityListsCompletedEventArgs> bp;
+
+        private System.EventHandler<GetGlobalCompletedEventArgs> bq;
+
+        private System.EventHandler<SetGlobalCompletedEventArgs> br;
+
+        private System.EventHandler<AuthenticateCompletedEventArgs> bs;
+
+        private System.EventHandler<AbortReportCompletedEventArgs> bt;
+
+        private System.EventHandler<RunSavedReportCompletedEventArgs> bu;
+
+        private System.EventHandler<CreateReportCompletedEventArgs> bv;
+
+        private System.EventHandler<CreateReportExternalCompletedEventArgs> bw;
+
+        private System.EventHandler<AuthWithSSLCompletedEventArgs> bx;
+
+        private System.EventHandler<RunMacroCompletedEventArgs> bz;
+
+        private System.EventHandler<CreateWorkorderReportCompletedEventArgs> ca;
+
+        private System.EventHandler<CheckForPrintJobsCompletedEventArgs> cb;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cc;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cd;
+
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ce;
+
+        private System.EventHandler<DoRCMCompletedEventArgs> cf;
+
+        private System.EventHandler<GetServerTimeCompletedEventArgs> cg;
+
+        private System.EventHandler<LinkToRecordsetCompletedEventArgs> ch;
+
+        private System.EventHandler<GetDefaultLogoCompletedEventArgs> ci;
+
+        private System.EventHandler<GetImageFromLibraryCompletedEventArgs> cj;
+
         public event System.EventHandler<GetLanguageByIDCompletedEventArgs> GetLanguageByIDCompleted {
             add {
                 System.EventHandler<GetLanguageByIDCompletedEventArgs> eventHandler = this.bm;

@@ -1,7 +1,5 @@
 namespace ProjectSetup.GalneMex {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
         private void OnInternalExecuteSQLTransactionCompleted(object state) {

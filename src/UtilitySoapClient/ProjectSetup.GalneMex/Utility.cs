@@ -1,6 +1,4 @@
 namespace ProjectSetup.GalneMex {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -19,9 +17,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAuthWithSSLCompleted(object state) {
-            if ((this.AuthWithSSLCompleted != null)) {
+            if ((this.bx != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.AuthWithSSLCompleted(this, new AuthWithSSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bx(this, new AuthWithSSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -69,9 +67,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnRunMacroCompleted(object state) {
-            if ((this.RunMacroCompleted != null)) {
+            if ((this.bz != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.RunMacroCompleted(this, new RunMacroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bz(this, new RunMacroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +126,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateWorkorderReportCompleted(object state) {
-            if ((this.CreateWorkorderReportCompleted != null)) {
+            if ((this.ca != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateWorkorderReportCompleted(this, new CreateWorkorderReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ca(this, new CreateWorkorderReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -181,9 +179,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCheckForPrintJobsCompleted(object state) {
-            if ((this.CheckForPrintJobsCompleted != null)) {
+            if ((this.cb != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CheckForPrintJobsCompleted(this, new CheckForPrintJobsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cb(this, new CheckForPrintJobsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -225,9 +223,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDeletePrintJobsCompleted(object state) {
-            if ((this.DeletePrintJobsCompleted != null)) {
+            if ((this.cc != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePrintJobsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -270,9 +268,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSetPrinterListCompleted(object state) {
-            if ((this.SetPrinterListCompleted != null)) {
+            if ((this.cd != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.SetPrinterListCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -315,9 +313,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnLogPrintServiceErrorsCompleted(object state) {
-            if ((this.LogPrintServiceErrorsCompleted != null)) {
+            if ((this.ce != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.LogPrintServiceErrorsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -361,9 +359,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDoRCMCompleted(object state) {
-            if ((this.DoRCMCompleted != null)) {
+            if ((this.cf != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.DoRCMCompleted(this, new DoRCMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cf(this, new DoRCMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -406,9 +404,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetServerTimeCompleted(object state) {
-            if ((this.GetServerTimeCompleted != null)) {
+            if ((this.cg != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetServerTimeCompleted(this, new GetServerTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cg(this, new GetServerTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -453,9 +451,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnLinkToRecordsetCompleted(object state) {
-            if ((this.LinkToRecordsetCompleted != null)) {
+            if ((this.ch != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.LinkToRecordsetCompleted(this, new LinkToRecordsetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ch(this, new LinkToRecordsetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -500,9 +498,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetDefaultLogoCompleted(object state) {
-            if ((this.GetDefaultLogoCompleted != null)) {
+            if ((this.ci != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDefaultLogoCompleted(this, new GetDefaultLogoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ci(this, new GetDefaultLogoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -26,9 +26,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLRecordsPageCompleted(object state) {
-            if ((this.InternalExecuteSQLRecordsPageCompleted != null)) {
+            if ((this.es != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.InternalExecuteSQLRecordsPageCompleted(this, new InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.es(this, new InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLRecordsPageCompleted(object state) {
-            if ((this._ExecuteSQLRecordsPageCompleted != null)) {
+            if ((this.et != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this._ExecuteSQLRecordsPageCompleted(this, new _ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.et(this, new _ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLRecordsPageCompleted(object state) {
-            if ((this._InternalExecuteSQLRecordsPageCompleted != null)) {
+            if ((this.eu != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this._InternalExecuteSQLRecordsPageCompleted(this, new _InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eu(this, new _InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLExportCompleted(object state) {
-            if ((this.ExecuteSQLExportCompleted != null)) {
+            if ((this.ev != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ExecuteSQLExportCompleted(this, new ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ev(this, new ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLExportCompleted(object state) {
-            if ((this.InternalExecuteSQLExportCompleted != null)) {
+            if ((this.ew != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.InternalExecuteSQLExportCompleted(this, new InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ew(this, new InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLExportCompleted(object state) {
-            if ((this._ExecuteSQLExportCompleted != null)) {
+            if ((this.ex != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this._ExecuteSQLExportCompleted(this, new _ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ex(this, new _ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLExportCompleted(object state) {
-            if ((this._InternalExecuteSQLExportCompleted != null)) {
+            if ((this.ey != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this._InternalExecuteSQLExportCompleted(this, new _InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ey(this, new _InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnVerifySQLCompleted(object state) {
-            if ((this.VerifySQLCompleted != null)) {
+            if ((this.ez != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.VerifySQLCompleted(this, new VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ez(this, new VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalVerifySQLCompleted(object state) {
-            if ((this.InternalVerifySQLCompleted != null)) {
+            if ((this.fa != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.InternalVerifySQLCompleted(this, new InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fa(this, new InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

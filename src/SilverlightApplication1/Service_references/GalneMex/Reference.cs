@@ -1,6 +1,4 @@
 namespace ProjectSetup.GalneMex {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -207,9 +205,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this.ExecuteSQLSequenceInsertCompleted != null)) {
+            if ((this.ed != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ExecuteSQLSequenceInsertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -260,9 +258,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this.InternalExecuteSQLSequenceInsertCompleted != null)) {
+            if ((this.ee != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.InternalExecuteSQLSequenceInsertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -314,9 +312,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this._ExecuteSQLSequenceInsertCompleted != null)) {
+            if ((this.ef != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._ExecuteSQLSequenceInsertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -369,9 +367,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this._InternalExecuteSQLSequenceInsertCompleted != null)) {
+            if ((this.eg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._InternalExecuteSQLSequenceInsertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.eg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -422,9 +420,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this.ExecuteSQLRecordsConcatCompleted != null)) {
+            if ((this.eh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ExecuteSQLRecordsConcatCompleted(this, new ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eh(this, new ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -472,9 +470,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this.InternalExecuteSQLRecordsConcatCompleted != null)) {
+            if ((this.ei != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.InternalExecuteSQLRecordsConcatCompleted(this, new InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ei(this, new InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -17,9 +17,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_VerifySQLCompleted(object state) {
-            if ((this._VerifySQLCompleted != null)) {
+            if ((this.fb != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._VerifySQLCompleted(this, new _VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fb(this, new _VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -65,9 +65,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalVerifySQLCompleted(object state) {
-            if ((this._InternalVerifySQLCompleted != null)) {
+            if ((this.fc != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._InternalVerifySQLCompleted(this, new _InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fc(this, new _InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -91,55 +91,55 @@ namespace ProjectSetup.GalneMex {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ProjectSetup.GalneMex.UtilitySoap.BeginGALMEVELProcessTransaction(string sTransactionType, string sFacility, int nWONumber, int nSequence, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginGALMEVELProcessTransaction(sTransactionType, sFacility, nWONumber, nSequence, callback, asyncState);
+        System.IAsyncResult ProjectSetup.GalneMex.UtilitySoap.BeginDAFISProcessTransaction(string sTransactionType, string sFacility, int nWONumber, int nSequence, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginDAFISProcessTransaction(sTransactionType, sFacility, nWONumber, nSequence, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string ProjectSetup.GalneMex.UtilitySoap.EndGALMEVELProcessTransaction(System.IAsyncResult result) {
-            return base.Channel.EndGALMEVELProcessTransaction(result);
+        string ProjectSetup.GalneMex.UtilitySoap.EndDAFISProcessTransaction(System.IAsyncResult result) {
+            return base.Channel.EndDAFISProcessTransaction(result);
         }
         
-        System.IAsyncResult OnBeginGALMEVELProcessTransaction(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult OnBeginDAFISProcessTransaction(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string sTransactionType = ((string)(inValues[0]));
             string sFacility = ((string)(inValues[1]));
             int nWONumber = ((int)(inValues[2]));
             int nSequence = ((int)(inValues[3]));
-            return ((UtilitySoap)(this)).BeginGALMEVELProcessTransaction(sTransactionType, sFacility, nWONumber, nSequence, callback, asyncState);
+            return ((UtilitySoap)(this)).BeginDAFISProcessTransaction(sTransactionType, sFacility, nWONumber, nSequence, callback, asyncState);
         }
         
-        object[] OnEndGALMEVELProcessTransaction(System.IAsyncResult result) {
-            string retVal = ((UtilitySoap)(this)).EndGALMEVELProcessTransaction(result);
+        object[] OnEndDAFISProcessTransaction(System.IAsyncResult result) {
+            string retVal = ((UtilitySoap)(this)).EndDAFISProcessTransaction(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnGALMEVELProcessTransactionCompleted(object state) {
-            if ((this.GALMEVELProcessTransactionCompleted != null)) {
+        private void OnDAFISProcessTransactionCompleted(object state) {
+            if ((this.fd != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GALMEVELProcessTransactionCompleted(this, new GALMEVELProcessTransactionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fd(this, new DAFISProcessTransactionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void GALMEVELProcessTransactionAsync(string sTransactionType, string sFacility, int nWONumber, int nSequence) {
-            this.GALMEVELProcessTransactionAsync(sTransactionType, sFacility, nWONumber, nSequence, null);
+        public void DAFISProcessTransactionAsync(string sTransactionType, string sFacility, int nWONumber, int nSequence) {
+            this.DAFISProcessTransactionAsync(sTransactionType, sFacility, nWONumber, nSequence, null);
         }
         
-        public void GALMEVELProcessTransactionAsync(string sTransactionType, string sFacility, int nWONumber, int nSequence, object userState) {
-            if ((this.onBeginGALMEVELProcessTransactionDelegate == null)) {
-                this.onBeginGALMEVELProcessTransactionDelegate = new BeginOperationDelegate(this.OnBeginGALMEVELProcessTransaction);
+        public void DAFISProcessTransactionAsync(string sTransactionType, string sFacility, int nWONumber, int nSequence, object userState) {
+            if ((this.onBeginDAFISProcessTransactionDelegate == null)) {
+                this.onBeginDAFISProcessTransactionDelegate = new BeginOperationDelegate(this.OnBeginDAFISProcessTransaction);
             }
-            if ((this.onEndGALMEVELProcessTransactionDelegate == null)) {
-                this.onEndGALMEVELProcessTransactionDelegate = new EndOperationDelegate(this.OnEndGALMEVELProcessTransaction);
+            if ((this.onEndDAFISProcessTransactionDelegate == null)) {
+                this.onEndDAFISProcessTransactionDelegate = new EndOperationDelegate(this.OnEndDAFISProcessTransaction);
             }
-            if ((this.onGALMEVELProcessTransactionCompletedDelegate == null)) {
-                this.onGALMEVELProcessTransactionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGALMEVELProcessTransactionCompleted);
+            if ((this.onDAFISProcessTransactionCompletedDelegate == null)) {
+                this.onDAFISProcessTransactionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDAFISProcessTransactionCompleted);
             }
-            base.InvokeAsync(this.onBeginGALMEVELProcessTransactionDelegate, new object[] {
+            base.InvokeAsync(this.onBeginDAFISProcessTransactionDelegate, new object[] {
                         sTransactionType,
                         sFacility,
                         nWONumber,
-                        nSequence}, this.onEndGALMEVELProcessTransactionDelegate, this.onGALMEVELProcessTransactionCompletedDelegate, userState);
+                        nSequence}, this.onEndDAFISProcessTransactionDelegate, this.onDAFISProcessTransactionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -164,9 +164,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSaveSignatureCompleted(object state) {
-            if ((this.SaveSignatureCompleted != null)) {
+            if ((this.fe != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.SaveSignatureCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fe(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateFromEasyNetCompleted(object state) {
-            if ((this.CreateFromEasyNetCompleted != null)) {
+            if ((this.ff != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateFromEasyNetCompleted(this, new CreateFromEasyNetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ff(this, new CreateFromEasyNetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispScanEscalationsCompleted(object state) {
-            if ((this.DispScanEscalationsCompleted != null)) {
+            if ((this.fg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispScanEscalationsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispCreateEscCompleted(object state) {
-            if ((this.DispCreateEscCompleted != null)) {
+            if ((this.fh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispCreateEscCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispSaveEscCompleted(object state) {
-            if ((this.DispSaveEscCompleted != null)) {
+            if ((this.fi != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispSaveEscCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fi(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispCreateWOCompleted(object state) {
-            if ((this.DispCreateWOCompleted != null)) {
+            if ((this.fj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispCreateWOCompleted(this, new DispCreateWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fj(this, new DispCreateWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispUndoCreateWOCompleted(object state) {
-            if ((this.DispUndoCreateWOCompleted != null)) {
+            if ((this.fk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispUndoCreateWOCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispSaveWOCompleted(object state) {
-            if ((this.DispSaveWOCompleted != null)) {
+            if ((this.fl != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispSaveWOCompleted(this, new DispSaveWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fl(this, new DispSaveWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -44,9 +44,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this._ExecuteSQLRecordsConcatCompleted != null)) {
+            if ((this.ej != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._ExecuteSQLRecordsConcatCompleted(this, new _ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ej(this, new _ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -94,9 +94,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this._InternalExecuteSQLRecordsConcatCompleted != null)) {
+            if ((this.ek != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._InternalExecuteSQLRecordsConcatCompleted(this, new _InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ek(this, new _InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDeleteCursorCompleted(object state) {
-            if ((this.DeleteCursorCompleted != null)) {
+            if ((this.el != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteCursorCompleted(this, new DeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.el(this, new DeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalDeleteCursorCompleted(object state) {
-            if ((this.InternalDeleteCursorCompleted != null)) {
+            if ((this.em != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.InternalDeleteCursorCompleted(this, new InternalDeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.em(this, new InternalDeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this.ExecuteSQLRecordsetDataCompleted != null)) {
+            if ((this.en != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ExecuteSQLRecordsetDataCompleted(this, new ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.en(this, new ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this.InternalExecuteSQLRecordsetDataCompleted != null)) {
+            if ((this.eo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.InternalExecuteSQLRecordsetDataCompleted(this, new InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eo(this, new InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this._ExecuteSQLRecordsetDataCompleted != null)) {
+            if ((this.ep != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._ExecuteSQLRecordsetDataCompleted(this, new _ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ep(this, new _ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this._InternalExecuteSQLRecordsetDataCompleted != null)) {
+            if ((this.eq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this._InternalExecuteSQLRecordsetDataCompleted(this, new _InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eq(this, new _InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLRecordsPageCompleted(object state) {
-            if ((this.ExecuteSQLRecordsPageCompleted != null)) {
+            if ((this.er != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ExecuteSQLRecordsPageCompleted(this, new ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.er(this, new ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

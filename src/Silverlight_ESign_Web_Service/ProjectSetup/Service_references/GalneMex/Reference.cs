@@ -97,6 +97,30 @@ namespace ProjectSetup.GalneMex {
     
     
     /// <remarks/>
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="ExecuteSQLRecordsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ExecuteSQLRecordsResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [global::System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        [global::System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        public string[][] ExecuteSQLRecordsResult;
+        
+        public ExecuteSQLRecordsResponse() {
+        }
+        
+        public ExecuteSQLRecordsResponse(string[][] ExecuteSQLRecordsResult) {
+            this.ExecuteSQLRecordsResult = ExecuteSQLRecordsResult;
+        }
+    }
+}
+
+namespace ProjectSetup.GalneMex {
+    
+    
+    /// <remarks/>
     [global::System.ServiceModel.MessageContractAttribute(WrapperName="InternalExecuteSQLRecords", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -115,6 +139,30 @@ namespace ProjectSetup.GalneMex {
         public InternalExecuteSQLRecordsRequest(string sQuery, int nMaxRecords) {
             this.sQuery = sQuery;
             this.nMaxRecords = nMaxRecords;
+        }
+    }
+}
+
+namespace ProjectSetup.GalneMex {
+    
+    
+    /// <remarks/>
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="InternalExecuteSQLRecordsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class InternalExecuteSQLRecordsResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [global::System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        [global::System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        public string[][] InternalExecuteSQLRecordsResult;
+        
+        public InternalExecuteSQLRecordsResponse() {
+        }
+        
+        public InternalExecuteSQLRecordsResponse(string[][] InternalExecuteSQLRecordsResult) {
+            this.InternalExecuteSQLRecordsResult = InternalExecuteSQLRecordsResult;
         }
     }
 }
@@ -199,6 +247,26 @@ namespace ProjectSetup.GalneMex {
             this.sConnectionID = sConnectionID;
             this.sQuery = sQuery;
             this.nMaxRecords = nMaxRecords;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.ServiceModel.MessageContractAttribute(WrapperName="_InternalExecuteSQLRecordsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class _InternalExecuteSQLRecordsResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [global::System.Xml.Serialization.XmlArrayItemAttribute(NestingLevel=1)]
+        [global::System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfString")]
+        public string[][] _InternalExecuteSQLRecordsResult;
+        
+        public _InternalExecuteSQLRecordsResponse() {
+        }
+        
+        public _InternalExecuteSQLRecordsResponse(string[][] _InternalExecuteSQLRecordsResult) {
+            this._InternalExecuteSQLRecordsResult = _InternalExecuteSQLRecordsResult;
         }
     }
     

@@ -5,9 +5,9 @@ namespace ProjectSetup.GalneMex {
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
         private void OnDispEmployeeFromLogonCompleted(object state) {
-            if ((this.DispEmployeeFromLogonCompleted != null)) {
+            if ((this.fm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispEmployeeFromLogonCompleted(this, new DispEmployeeFromLogonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fm(this, new DispEmployeeFromLogonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispReassignCompleted(object state) {
-            if ((this.DispReassignCompleted != null)) {
+            if ((this.fn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispReassignCompleted(this, new DispReassignCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fn(this, new DispReassignCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispUpdateAssignedToCompleted(object state) {
-            if ((this.DispUpdateAssignedToCompleted != null)) {
+            if ((this.fo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispUpdateAssignedToCompleted(this, new DispUpdateAssignedToCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fo(this, new DispUpdateAssignedToCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispUpdateStatusCompleted(object state) {
-            if ((this.DispUpdateStatusCompleted != null)) {
+            if ((this.fp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispUpdateStatusCompleted(this, new DispUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fp(this, new DispUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispCreateTechCompleted(object state) {
-            if ((this.DispCreateTechCompleted != null)) {
+            if ((this.fq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DispCreateTechCompleted(this, new DispCreateTechCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fq(this, new DispCreateTechCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.OpenCompleted != null)) {
+            if ((this.fr != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCloseCompleted(object state) {
-            if ((this.CloseCompleted != null)) {
+            if ((this.fs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -811,6 +811,670 @@ namespace ProjectSetup.GalneMex {
                 string _result = ((string)(base.EndInvoke("InternalExecuteSQLString", _args, result)));
                 return _result;
             }
+            
+            public System.IAsyncResult Begin_ExecuteSQLString(string sConnectionID, string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLString", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_ExecuteSQLString(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_ExecuteSQLString", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLString(string sConnectionID, string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLString", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_InternalExecuteSQLString(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_InternalExecuteSQLString", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginExecuteSQLRecords(ProjectSetup.GalneMex.ExecuteSQLRecordsRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteSQLRecords", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public ProjectSetup.GalneMex.ExecuteSQLRecordsResponse EndExecuteSQLRecords(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                ProjectSetup.GalneMex.ExecuteSQLRecordsResponse _result = ((ProjectSetup.GalneMex.ExecuteSQLRecordsResponse)(base.EndInvoke("ExecuteSQLRecords", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalExecuteSQLRecords(InternalExecuteSQLRecordsRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("InternalExecuteSQLRecords", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public InternalExecuteSQLRecordsResponse EndInternalExecuteSQLRecords(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                InternalExecuteSQLRecordsResponse _result = ((InternalExecuteSQLRecordsResponse)(base.EndInvoke("InternalExecuteSQLRecords", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_ExecuteSQLRecords(_ExecuteSQLRecordsRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLRecords", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public _ExecuteSQLRecordsResponse End_ExecuteSQLRecords(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                _ExecuteSQLRecordsResponse _result = ((_ExecuteSQLRecordsResponse)(base.EndInvoke("_ExecuteSQLRecords", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLRecords(_InternalExecuteSQLRecordsRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLRecords", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public _InternalExecuteSQLRecordsResponse End_InternalExecuteSQLRecords(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                _InternalExecuteSQLRecordsResponse _result = ((_InternalExecuteSQLRecordsResponse)(base.EndInvoke("_InternalExecuteSQLRecords", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginExecuteSQLSequenceInsert(string selectQuery, string constantList, string insertQuery, string sequenceQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = selectQuery;
+                _args[1] = constantList;
+                _args[2] = insertQuery;
+                _args[3] = sequenceQuery;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteSQLSequenceInsert", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndExecuteSQLSequenceInsert(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("ExecuteSQLSequenceInsert", _args, result);
+            }
+            
+            public System.IAsyncResult BeginInternalExecuteSQLSequenceInsert(string selectQuery, string constantList, string insertQuery, string sequenceQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = selectQuery;
+                _args[1] = constantList;
+                _args[2] = insertQuery;
+                _args[3] = sequenceQuery;
+                System.IAsyncResult _result = base.BeginInvoke("InternalExecuteSQLSequenceInsert", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndInternalExecuteSQLSequenceInsert(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("InternalExecuteSQLSequenceInsert", _args, result);
+            }
+            
+            public System.IAsyncResult Begin_ExecuteSQLSequenceInsert(string sConnectionID, string selectQuery, string constantList, string insertQuery, string sequenceQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[5];
+                _args[0] = sConnectionID;
+                _args[1] = selectQuery;
+                _args[2] = constantList;
+                _args[3] = insertQuery;
+                _args[4] = sequenceQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLSequenceInsert", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void End_ExecuteSQLSequenceInsert(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("_ExecuteSQLSequenceInsert", _args, result);
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLSequenceInsert(string sConnectionID, string selectQuery, string constantList, string insertQuery, string sequenceQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[5];
+                _args[0] = sConnectionID;
+                _args[1] = selectQuery;
+                _args[2] = constantList;
+                _args[3] = insertQuery;
+                _args[4] = sequenceQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLSequenceInsert", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void End_InternalExecuteSQLSequenceInsert(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("_InternalExecuteSQLSequenceInsert", _args, result);
+            }
+            
+            public System.IAsyncResult BeginExecuteSQLRecordsConcat(string sQuery, int nMaxRecords, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sQuery;
+                _args[1] = nMaxRecords;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteSQLRecordsConcat", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndExecuteSQLRecordsConcat(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("ExecuteSQLRecordsConcat", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalExecuteSQLRecordsConcat(string sQuery, int nMaxRecords, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sQuery;
+                _args[1] = nMaxRecords;
+                System.IAsyncResult _result = base.BeginInvoke("InternalExecuteSQLRecordsConcat", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndInternalExecuteSQLRecordsConcat(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("InternalExecuteSQLRecordsConcat", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_ExecuteSQLRecordsConcat(string sConnectionID, string sQuery, int nMaxRecords, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                _args[2] = nMaxRecords;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLRecordsConcat", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_ExecuteSQLRecordsConcat(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_ExecuteSQLRecordsConcat", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLRecordsConcat(string sConnectionID, string sQuery, int nMaxRecords, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                _args[2] = nMaxRecords;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLRecordsConcat", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_InternalExecuteSQLRecordsConcat(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_InternalExecuteSQLRecordsConcat", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteCursor(string sUniqueID, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sUniqueID;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteCursor", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndDeleteCursor(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("DeleteCursor", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalDeleteCursor(string sUniqueID, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sUniqueID;
+                System.IAsyncResult _result = base.BeginInvoke("InternalDeleteCursor", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndInternalDeleteCursor(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("InternalDeleteCursor", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginExecuteSQLRecordsetData(string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteSQLRecordsetData", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndExecuteSQLRecordsetData(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("ExecuteSQLRecordsetData", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalExecuteSQLRecordsetData(string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("InternalExecuteSQLRecordsetData", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndInternalExecuteSQLRecordsetData(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("InternalExecuteSQLRecordsetData", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_ExecuteSQLRecordsetData(string sConnectionID, string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLRecordsetData", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_ExecuteSQLRecordsetData(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_ExecuteSQLRecordsetData", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLRecordsetData(string sConnectionID, string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLRecordsetData", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_InternalExecuteSQLRecordsetData(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_InternalExecuteSQLRecordsetData", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginExecuteSQLRecordsPage(string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sQuery;
+                _args[1] = nFirstRec;
+                _args[2] = nNumRecs;
+                _args[3] = sUniqueID;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteSQLRecordsPage", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndExecuteSQLRecordsPage(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("ExecuteSQLRecordsPage", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalExecuteSQLRecordsPage(string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sQuery;
+                _args[1] = nFirstRec;
+                _args[2] = nNumRecs;
+                _args[3] = sUniqueID;
+                System.IAsyncResult _result = base.BeginInvoke("InternalExecuteSQLRecordsPage", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndInternalExecuteSQLRecordsPage(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("InternalExecuteSQLRecordsPage", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_ExecuteSQLRecordsPage(string sConnectionID, string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[5];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                _args[2] = nFirstRec;
+                _args[3] = nNumRecs;
+                _args[4] = sUniqueID;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLRecordsPage", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_ExecuteSQLRecordsPage(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_ExecuteSQLRecordsPage", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLRecordsPage(string sConnectionID, string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[5];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                _args[2] = nFirstRec;
+                _args[3] = nNumRecs;
+                _args[4] = sUniqueID;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLRecordsPage", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_InternalExecuteSQLRecordsPage(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_InternalExecuteSQLRecordsPage", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginExecuteSQLExport(string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, string sDataToInclude, string sTimeData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[6];
+                _args[0] = sQuery;
+                _args[1] = nFirstRec;
+                _args[2] = nNumRecs;
+                _args[3] = sUniqueID;
+                _args[4] = sDataToInclude;
+                _args[5] = sTimeData;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteSQLExport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndExecuteSQLExport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("ExecuteSQLExport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalExecuteSQLExport(string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, string sDataToInclude, string sTimeData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[6];
+                _args[0] = sQuery;
+                _args[1] = nFirstRec;
+                _args[2] = nNumRecs;
+                _args[3] = sUniqueID;
+                _args[4] = sDataToInclude;
+                _args[5] = sTimeData;
+                System.IAsyncResult _result = base.BeginInvoke("InternalExecuteSQLExport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndInternalExecuteSQLExport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("InternalExecuteSQLExport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_ExecuteSQLExport(string sConnectionID, string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, string sDataToInclude, string sTimeData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[7];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                _args[2] = nFirstRec;
+                _args[3] = nNumRecs;
+                _args[4] = sUniqueID;
+                _args[5] = sDataToInclude;
+                _args[6] = sTimeData;
+                System.IAsyncResult _result = base.BeginInvoke("_ExecuteSQLExport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_ExecuteSQLExport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_ExecuteSQLExport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalExecuteSQLExport(string sConnectionID, string sQuery, int nFirstRec, int nNumRecs, string sUniqueID, string sDataToInclude, string sTimeData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[7];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                _args[2] = nFirstRec;
+                _args[3] = nNumRecs;
+                _args[4] = sUniqueID;
+                _args[5] = sDataToInclude;
+                _args[6] = sTimeData;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalExecuteSQLExport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string End_InternalExecuteSQLExport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("_InternalExecuteSQLExport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginVerifySQL(string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("VerifySQL", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndVerifySQL(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("VerifySQL", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginInternalVerifySQL(string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("InternalVerifySQL", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndInternalVerifySQL(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("InternalVerifySQL", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_VerifySQL(string sConnectionID, string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_VerifySQL", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool End_VerifySQL(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("_VerifySQL", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult Begin_InternalVerifySQL(string sConnectionID, string sQuery, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sConnectionID;
+                _args[1] = sQuery;
+                System.IAsyncResult _result = base.BeginInvoke("_InternalVerifySQL", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool End_InternalVerifySQL(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("_InternalVerifySQL", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDAFISProcessTransaction(string sTransactionType, string sFacility, int nWONumber, int nSequence, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = sTransactionType;
+                _args[1] = sFacility;
+                _args[2] = nWONumber;
+                _args[3] = nSequence;
+                System.IAsyncResult _result = base.BeginInvoke("DAFISProcessTransaction", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDAFISProcessTransaction(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DAFISProcessTransaction", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginSaveSignature(string data, string fileName, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = data;
+                _args[1] = fileName;
+                System.IAsyncResult _result = base.BeginInvoke("SaveSignature", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndSaveSignature(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("SaveSignature", _args, result);
+            }
+            
+            public System.IAsyncResult BeginCreateFromEasyNet(string sFacility, int nWO, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sFacility;
+                _args[1] = nWO;
+                System.IAsyncResult _result = base.BeginInvoke("CreateFromEasyNet", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public bool EndCreateFromEasyNet(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                bool _result = ((bool)(base.EndInvoke("CreateFromEasyNet", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispScanEscalations(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("DispScanEscalations", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndDispScanEscalations(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("DispScanEscalations", _args, result);
+            }
+            
+            public System.IAsyncResult BeginDispCreateEsc(System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[0];
+                System.IAsyncResult _result = base.BeginInvoke("DispCreateEsc", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndDispCreateEsc(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("DispCreateEsc", _args, result);
+            }
+            
+            public System.IAsyncResult BeginDispSaveEsc(string sData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sData;
+                System.IAsyncResult _result = base.BeginInvoke("DispSaveEsc", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndDispSaveEsc(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("DispSaveEsc", _args, result);
+            }
+            
+            public System.IAsyncResult BeginDispCreateWO(string sData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sData;
+                System.IAsyncResult _result = base.BeginInvoke("DispCreateWO", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public int EndDispCreateWO(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                int _result = ((int)(base.EndInvoke("DispCreateWO", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispUndoCreateWO(int nWO, string sFacility, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = nWO;
+                _args[1] = sFacility;
+                System.IAsyncResult _result = base.BeginInvoke("DispUndoCreateWO", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndDispUndoCreateWO(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("DispUndoCreateWO", _args, result);
+            }
+            
+            public System.IAsyncResult BeginDispSaveWO(string sData, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = sData;
+                System.IAsyncResult _result = base.BeginInvoke("DispSaveWO", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDispSaveWO(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DispSaveWO", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispEmployeeFromLogon(string sUser, string sFacility, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sUser;
+                _args[1] = sFacility;
+                System.IAsyncResult _result = base.BeginInvoke("DispEmployeeFromLogon", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDispEmployeeFromLogon(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DispEmployeeFromLogon", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispReassign(string rowStr, string sUpdatedBy, string sReason, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = rowStr;
+                _args[1] = sUpdatedBy;
+                _args[2] = sReason;
+                System.IAsyncResult _result = base.BeginInvoke("DispReassign", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDispReassign(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DispReassign", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispUpdateAssignedTo(string rowStr, string sAssignTo, string sUpdatedBy, string sReason, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[4];
+                _args[0] = rowStr;
+                _args[1] = sAssignTo;
+                _args[2] = sUpdatedBy;
+                _args[3] = sReason;
+                System.IAsyncResult _result = base.BeginInvoke("DispUpdateAssignedTo", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDispUpdateAssignedTo(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DispUpdateAssignedTo", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispUpdateStatus(string rowStr, string sNewStatus, string sUpdatedBy, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = rowStr;
+                _args[1] = sNewStatus;
+                _args[2] = sUpdatedBy;
+                System.IAsyncResult _result = base.BeginInvoke("DispUpdateStatus", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDispUpdateStatus(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DispUpdateStatus", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDispCreateTech(string sFacility, string sTech, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[2];
+                _args[0] = sFacility;
+                _args[1] = sTech;
+                System.IAsyncResult _result = base.BeginInvoke("DispCreateTech", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public string EndDispCreateTech(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                string _result = ((string)(base.EndInvoke("DispCreateTech", _args, result)));
+                return _result;
+            }
         }
     }
 }

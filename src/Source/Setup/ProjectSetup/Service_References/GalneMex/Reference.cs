@@ -43,9 +43,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetDescriptionFromCodeCompleted(object state) {
-            if ((this.GetDescriptionFromCodeCompleted != null)) {
+            if ((this.bb != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetDescriptionFromCodeCompleted(this, new GetDescriptionFromCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bb(this, new GetDescriptionFromCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAddToLogCompleted(object state) {
-            if ((this.AddToLogCompleted != null)) {
+            if ((this.bc != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddToLogCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueTableCodeCompleted(object state) {
-            if ((this.UniqueTableCodeCompleted != null)) {
+            if ((this.bd != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UniqueTableCodeCompleted(this, new UniqueTableCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bd(this, new UniqueTableCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueTechCodeCompleted(object state) {
-            if ((this.UniqueTechCodeCompleted != null)) {
+            if ((this.be != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UniqueTechCodeCompleted(this, new UniqueTechCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.be(this, new UniqueTechCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniquePrcCodeCompleted(object state) {
-            if ((this.UniquePrcCodeCompleted != null)) {
+            if ((this.bf != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UniquePrcCodeCompleted(this, new UniquePrcCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bf(this, new UniquePrcCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -291,9 +291,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueTaskCodeCompleted(object state) {
-            if ((this.UniqueTaskCodeCompleted != null)) {
+            if ((this.bg != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UniqueTaskCodeCompleted(this, new UniqueTaskCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bg(this, new UniqueTaskCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueCodeCompleted(object state) {
-            if ((this.UniqueCodeCompleted != null)) {
+            if ((this.bh != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.UniqueCodeCompleted(this, new UniqueCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bh(this, new UniqueCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSetupProgressCompleted(object state) {
-            if ((this.SetupProgressCompleted != null)) {
+            if ((this.bi != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.SetupProgressCompleted(this, new SetupProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bi(this, new SetupProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -438,9 +438,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCheckProgressCompleted(object state) {
-            if ((this.CheckProgressCompleted != null)) {
+            if ((this.bj != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CheckProgressCompleted(this, new CheckProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bj(this, new CheckProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCancelProgressCompleted(object state) {
-            if ((this.CancelProgressCompleted != null)) {
+            if ((this.bk != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.CancelProgressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnClearProgressCompleted(object state) {
-            if ((this.ClearProgressCompleted != null)) {
+            if ((this.bl != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ClearProgressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -15,9 +15,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetImageFromLibraryCompleted(object state) {
-            if ((this.GetImageFromLibraryCompleted != null)) {
+            if ((this.cj != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetImageFromLibraryCompleted(this, new GetImageFromLibraryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cj(this, new GetImageFromLibraryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

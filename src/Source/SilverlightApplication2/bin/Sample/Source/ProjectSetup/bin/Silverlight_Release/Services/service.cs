@@ -43,9 +43,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPageWOCompleted(object state) {
-            if ((this.PageWOCompleted != null)) {
+            if ((this.aq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.PageWOCompleted(this, new PageWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aq(this, new PageWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPURApprovalRequestCompleted(object state) {
-            if ((this.PURApprovalRequestCompleted != null)) {
+            if ((this.ar != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.PURApprovalRequestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ar(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPURHoldRequestCompleted(object state) {
-            if ((this.PURHoldRequestCompleted != null)) {
+            if ((this.at != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.PURHoldRequestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.at(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPURDenyRequestCompleted(object state) {
-            if ((this.PURDenyRequestCompleted != null)) {
+            if ((this.au != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.PURDenyRequestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.au(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetImageDataCompleted(object state) {
-            if ((this.GetImageDataCompleted != null)) {
+            if ((this.av != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetImageDataCompleted(this, new GetImageDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.av(this, new GetImageDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetCompleteSystemTreeCompleted(object state) {
-            if ((this.GetCompleteSystemTreeCompleted != null)) {
+            if ((this.aw != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetCompleteSystemTreeCompleted(this, new GetCompleteSystemTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aw(this, new GetCompleteSystemTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetRootSystemTagCompleted(object state) {
-            if ((this.GetRootSystemTagCompleted != null)) {
+            if ((this.ax != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetRootSystemTagCompleted(this, new GetRootSystemTagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ax(this, new GetRootSystemTagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetReportsDescriptionCompleted(object state) {
-            if ((this.GetReportsDescriptionCompleted != null)) {
+            if ((this.ay != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetReportsDescriptionCompleted(this, new GetReportsDescriptionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ay(this, new GetReportsDescriptionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetExpansionTypeCompleted(object state) {
-            if ((this.GetExpansionTypeCompleted != null)) {
+            if ((this.az != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetExpansionTypeCompleted(this, new GetExpansionTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.az(this, new GetExpansionTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetExpansionTypesCompleted(object state) {
-            if ((this.GetExpansionTypesCompleted != null)) {
+            if ((this.ba != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetExpansionTypesCompleted(this, new GetExpansionTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ba(this, new GetExpansionTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
