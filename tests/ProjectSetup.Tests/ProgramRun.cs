@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Windows;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ProjectSetup.Tests
+{
+    /// <summary>The program as the README's start command runs it: fresh stand-in servers on a free
+    /// port, and ProjectSetup.dll started in the Silverlight stand-in's host with the initParams.</summary>
+    public sealed class ProgramRun : IDisposable
+    {
+        readonly ServiceHost[] _hosts;
+        readonly StringWriter _out = new StringWriter();
+
+        public string DataAccessUrl { get; private set; }
+
+        /// <summary>The screen after start.</summary>
+        public string Screen { get; private set; }
+
+        public ProgramRun()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            _hosts = Servers.Program.Start(port);
+            DataAccessUrl = "http://127.0.0.1:" + port + "/DataAccess.svc";
+            Host.Out = _out;
+            Host.Start(new Uri(typeof(App).Assembly.CodeBase).LocalPath, // the build's folder, not xunit's shadow copy
+                "OBMETROServiceUrl=" + DataAccessUrl + ",UtilityServiceUrl=http://127.0.0.1:" + port + "/Utility.asmx", null);
+            Screen = Take() + Host.Screen();
+        }
+
+        /// <summary>Carries out user actions, one a line; returns what was printed (messages, navigations) and the screen after the last.</summary>
+        public string Do(params string[] actions)
+        {
+            string screen = "";
+            foreach (string action in actions) screen = Host.Do(action);
+            return Take() + screen;
+        }
+
+        string Take()
+        {
+            string printed = _out.ToString();
+            _out.GetStringBuilder().Clear();
+            return printed;
+        }
+
+        public void Dispose()
+        {
+            Host.Out = Console.Out;
+            foreach (ServiceHost host in _hosts) host.Close();
+        }
+    }
+}
