@@ -2,11 +2,14 @@
 // thread; Mono's ClientBase runs them on the thread that received the reply, and offers no hook
 // to move them. So the host waits instead: every endpoint of the client configuration gets this
 // behavior, which counts the requests sent and the replies received, and the host goes on (prints
-// the screen, takes the next action) only when no call is outstanding and no reply has arrived
-// for a short while, so that each completion has run and any call it made has been counted.
+// the screen, takes the next action) only when no call is outstanding or queued, no reply has
+// arrived for a short while and the process has been idle meanwhile, so that each completion has
+// run and any call it made has been counted.
+using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
@@ -19,8 +22,9 @@ namespace System.Windows
 {
     public class CallTracker : BehaviorExtensionElement, IEndpointBehavior, IClientMessageInspector
     {
-        static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(200), Limit = TimeSpan.FromSeconds(30);
+        static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(200), IdleProcessorTime = TimeSpan.FromMilliseconds(20), Limit = TimeSpan.FromSeconds(30);
         static readonly Stopwatch clock = Stopwatch.StartNew();
+        static readonly MethodInfo queuedWorkItems = typeof(ThreadPool).GetMethod("GetQueuedWorkItems", BindingFlags.NonPublic | BindingFlags.Static);
         static int outstanding;
         static long lastActivity;
 
@@ -40,20 +44,35 @@ namespace System.Windows
             return path;
         }
 
-        /// <summary>Waits until no call is outstanding and nothing has come back for a while.</summary>
+        /// <summary>Waits until no call is outstanding or waiting for a pool thread, nothing has come back for a
+        /// while, and the process has been idle meanwhile (a call on its way out, still being compiled or
+        /// connected, uses the processor).</summary>
         internal static void WaitIdle()
         {
             Touch();
-            TimeSpan start = clock.Elapsed;
-            while (Volatile.Read(ref outstanding) > 0 || clock.Elapsed.Ticks - Volatile.Read(ref lastActivity) < Settle.Ticks)
+            TimeSpan start = clock.Elapsed, windowStart = start, cpuAtWindowStart = Process.GetCurrentProcess().TotalProcessorTime;
+            while (true)
             {
+                Thread.Sleep(10);
                 if (clock.Elapsed - start > Limit)
                 {
                     Interlocked.Exchange(ref outstanding, 0); // a call that never came back
-                    break;
+                    return;
                 }
-                Thread.Sleep(10);
+                if (Volatile.Read(ref outstanding) > 0 || QueuedWork()) Touch();
+                if (clock.Elapsed - windowStart < Settle) continue;
+                TimeSpan cpu = Process.GetCurrentProcess().TotalProcessorTime;
+                bool idle = cpu - cpuAtWindowStart < IdleProcessorTime;
+                windowStart = clock.Elapsed;
+                cpuAtWindowStart = cpu;
+                if (idle && clock.Elapsed.Ticks - Volatile.Read(ref lastActivity) >= Settle.Ticks) return;
             }
+        }
+
+        /// <summary>Whether work (such as a WCF call, which Mono runs as a delegate's BeginInvoke) waits for a pool thread.</summary>
+        static bool QueuedWork()
+        {
+            return ((IEnumerable)queuedWorkItems.Invoke(null, null)).Cast<object>().Any();
         }
 
         static void Touch() { Volatile.Write(ref lastActivity, clock.Elapsed.Ticks); }

@@ -45,6 +45,7 @@ namespace System.Windows
             assemblyPath = Path.GetFullPath(assemblyPath);
             string config = Path.Combine(Path.GetDirectoryName(assemblyPath), "ServiceReferences.ClientConfig");
             if (File.Exists(config)) UseClientConfig(CallTracker.Watch(config));
+            ThreadPool.SetMinThreads(32, 32); // WCF calls start at once, rather than wait for a pool thread
 
             Assembly assembly = Assembly.LoadFrom(assemblyPath);
             Type appType = assembly.GetTypes().First(type => type.IsSubclassOf(typeof(Application)));
