@@ -21,6 +21,15 @@ namespace ProjectSetup.Tests
         }
 
         [Fact]
+        public void WithoutTheInitParamTheTreeComesFromDataAccessBesideTheXap()
+        {
+            using (ProgramRun run = new ProgramRun(true))
+            {
+                Assert.Contains("Warehouse Move", run.Screen);
+            }
+        }
+
+        [Fact]
         public void RefreshShowsAChangeMadeOnTheServer()
         {
             using (ProgramRun run = new ProgramRun())

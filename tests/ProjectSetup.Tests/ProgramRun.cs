@@ -22,17 +22,22 @@ namespace ProjectSetup.Tests
         /// <summary>The screen after start.</summary>
         public string Screen { get; private set; }
 
-        public ProgramRun()
+        public ProgramRun() : this(false) { }
+
+        /// <param name="fromXapSource">no OBMETROServiceUrl: the main page finds DataAccess.svc beside the XAP's ClientBin folder</param>
+        public ProgramRun(bool fromXapSource)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             _hosts = Servers.Program.Start(port);
-            DataAccessUrl = "http://127.0.0.1:" + port + "/DataAccess.svc";
+            string root = "http://127.0.0.1:" + port + "/";
+            DataAccessUrl = root + "DataAccess.svc";
             Host.Out = _out;
             Host.Start(new Uri(typeof(App).Assembly.CodeBase).LocalPath, // the build's folder, not xunit's shadow copy
-                "OBMETROServiceUrl=" + DataAccessUrl + ",UtilityServiceUrl=http://127.0.0.1:" + port + "/Utility.asmx", null);
+                (fromXapSource ? "" : "OBMETROServiceUrl=" + DataAccessUrl + ",") + "UtilityServiceUrl=" + root + "Utility.asmx",
+                fromXapSource ? root + "ClientBin/ProjectSetup.xap" : null);
             Screen = Take() + Host.Screen();
         }
 
