@@ -1,7 +1,7 @@
 // Stand-in for the Silverlight plug-in's dispatcher. Silverlight runs WCF completions on the UI
 // thread; Mono's ClientBase runs them on the thread that received the reply, and offers no hook
 // to move them. So the host waits instead: every endpoint of the client configuration gets this
-// behavior, which counts the requests sent and the replies received, and the host goes on (prints
+// behavior, which counts the requests sent and the replies (or faults) received, and the host goes on (prints
 // the screen, takes the next action) only when no call is outstanding or queued, no reply has
 // arrived for a short while and the process has been idle meanwhile, so that each completion has
 // run and any call it made has been counted.
@@ -20,7 +20,7 @@ using System.Xml.Linq;
 
 namespace System.Windows
 {
-    public class CallTracker : BehaviorExtensionElement, IEndpointBehavior, IClientMessageInspector
+    public class CallTracker : BehaviorExtensionElement, IEndpointBehavior
     {
         static readonly TimeSpan Settle = TimeSpan.FromMilliseconds(200), IdleProcessorTime = TimeSpan.FromMilliseconds(20), Limit = TimeSpan.FromSeconds(30);
         static readonly Stopwatch clock = Stopwatch.StartNew();
@@ -77,14 +77,13 @@ namespace System.Windows
 
         static void Touch() { Volatile.Write(ref lastActivity, clock.Elapsed.Ticks); }
 
-        public object BeforeSendRequest(ref Message request, IClientChannel channel)
+        static void Sent()
         {
             Interlocked.Increment(ref outstanding);
             Touch();
-            return null;
         }
 
-        public void AfterReceiveReply(ref Message reply, object correlationState)
+        static void Received()
         {
             Touch();
             Interlocked.Decrement(ref outstanding);
@@ -94,12 +93,108 @@ namespace System.Windows
 
         protected override object CreateBehavior() { return new CallTracker(); }
 
-        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { clientRuntime.MessageInspectors.Add(this); }
+        /// <summary>Puts a counting channel on top of the endpoint's binding, before the channel factory is built from it.</summary>
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
+        {
+            if (endpoint.Binding.CreateBindingElements().Find<Counting>() != null) return;
+            CustomBinding binding = new CustomBinding(endpoint.Binding.CreateBindingElements());
+            binding.Elements.Insert(0, new Counting());
+            binding.SendTimeout = endpoint.Binding.SendTimeout;
+            binding.ReceiveTimeout = endpoint.Binding.ReceiveTimeout;
+            endpoint.Binding = binding;
+        }
 
-        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
 
         public void Validate(ServiceEndpoint endpoint) { }
+
+        /// <summary>Counts each request from when it is sent until its reply, fault or failure is back.</summary>
+        class Counting : BindingElement
+        {
+            public override BindingElement Clone() { return new Counting(); }
+
+            public override T GetProperty<T>(BindingContext context) { return context.GetInnerProperty<T>(); }
+
+            public override bool CanBuildChannelFactory<TChannel>(BindingContext context)
+            {
+                return typeof(TChannel) == typeof(IRequestChannel) && context.CanBuildInnerChannelFactory<TChannel>();
+            }
+
+            public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
+            {
+                return (IChannelFactory<TChannel>)(object)new Factory(context.BuildInnerChannelFactory<IRequestChannel>());
+            }
+        }
+
+        class Factory : ChannelFactoryBase<IRequestChannel>
+        {
+            readonly IChannelFactory<IRequestChannel> inner;
+
+            public Factory(IChannelFactory<IRequestChannel> inner) { this.inner = inner; }
+
+            public override T GetProperty<T>() { return inner.GetProperty<T>(); }
+
+            protected override IRequestChannel OnCreateChannel(EndpointAddress address, Uri via) { return new Channel(this, inner.CreateChannel(address, via)); }
+
+            protected override void OnOpen(TimeSpan timeout) { inner.Open(timeout); }
+
+            protected override IAsyncResult OnBeginOpen(TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginOpen(timeout, callback, state); }
+
+            protected override void OnEndOpen(IAsyncResult result) { inner.EndOpen(result); }
+
+            protected override void OnClose(TimeSpan timeout) { base.OnClose(timeout); inner.Close(timeout); }
+        }
+
+        class Channel : ChannelBase, IRequestChannel
+        {
+            readonly IRequestChannel inner;
+
+            public Channel(ChannelManagerBase manager, IRequestChannel inner) : base(manager) { this.inner = inner; }
+
+            public EndpointAddress RemoteAddress { get { return inner.RemoteAddress; } }
+
+            public Uri Via { get { return inner.Via; } }
+
+            public override T GetProperty<T>() { return inner.GetProperty<T>(); }
+
+            public Message Request(Message message) { return Request(message, DefaultSendTimeout); }
+
+            public Message Request(Message message, TimeSpan timeout)
+            {
+                Sent();
+                try { return inner.Request(message, timeout); }
+                finally { Received(); }
+            }
+
+            public IAsyncResult BeginRequest(Message message, AsyncCallback callback, object state) { return BeginRequest(message, DefaultSendTimeout, callback, state); }
+
+            public IAsyncResult BeginRequest(Message message, TimeSpan timeout, AsyncCallback callback, object state)
+            {
+                Sent();
+                return inner.BeginRequest(message, timeout, callback, state);
+            }
+
+            public Message EndRequest(IAsyncResult result)
+            {
+                try { return inner.EndRequest(result); }
+                finally { Received(); }
+            }
+
+            protected override void OnOpen(TimeSpan timeout) { inner.Open(timeout); }
+
+            protected override IAsyncResult OnBeginOpen(TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginOpen(timeout, callback, state); }
+
+            protected override void OnEndOpen(IAsyncResult result) { inner.EndOpen(result); }
+
+            protected override void OnClose(TimeSpan timeout) { inner.Close(timeout); }
+
+            protected override IAsyncResult OnBeginClose(TimeSpan timeout, AsyncCallback callback, object state) { return inner.BeginClose(timeout, callback, state); }
+
+            protected override void OnEndClose(IAsyncResult result) { inner.EndClose(result); }
+
+            protected override void OnAbort() { inner.Abort(); }
+        }
     }
 }

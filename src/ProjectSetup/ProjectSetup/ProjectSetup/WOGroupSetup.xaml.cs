@@ -62,6 +62,8 @@ namespace ProjectSetup
                 if (bNewRecord)
                 {
                     _Group.ID = e.Result[0];
+                    foreach (OBMETROWorkOrder wo in _Group.WorkOrders)
+                        wo.ParentID = _Group.ID;
                     _AllProjects.First(x => x.ID == _Group.ParentID).WOGroups.Add(_Group);
                     bNewRecord = false;
                 }
