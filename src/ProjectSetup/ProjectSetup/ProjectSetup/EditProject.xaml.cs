@@ -86,6 +86,7 @@ namespace ProjectSetup
 
         private void Cancel_Click(object sender, RoutedEventArgs e)
         {
+            _SVC.AddWorkOrderToProjectCompleted -= _SVC_AddWorkOrderToProjectCompleted;
             Visibility = System.Windows.Visibility.Collapsed;
         }
 
@@ -103,6 +104,7 @@ namespace ProjectSetup
                     _AllProjects.Add(_Project);
                     bNewRecord = false;
                 }
+                _SVC.AddWorkOrderToProjectCompleted -= _SVC_AddWorkOrderToProjectCompleted;
                 Visibility = System.Windows.Visibility.Collapsed;
             }
             _SVC.UpdateProjectCompleted -= OkCompleted;
