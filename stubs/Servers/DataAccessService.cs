@@ -64,9 +64,9 @@ namespace Servers
         readonly Dictionary<string, XElement> _codes = new Dictionary<string, XElement>();
         int _nextProjectId, _nextGroupId;
 
-        public static ServiceHost CreateHost(string address)
+        public static ServiceHost CreateHost(string address, string dataFile = null)
         {
-            ServiceHost host = new ServiceHost(new DataAccessService(FindDataFile()), new Uri(address));
+            ServiceHost host = new ServiceHost(new DataAccessService(dataFile ?? FindDataFile()), new Uri(address));
             host.AddServiceEndpoint(typeof(IOBMETRO), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
             return host;
         }

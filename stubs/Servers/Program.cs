@@ -17,11 +17,11 @@ namespace Servers
             return 0;
         }
 
-        /// <summary>Opens both stand-in services under http://127.0.0.1:port/.</summary>
-        public static ServiceHost[] Start(int port)
+        /// <summary>Opens both stand-in services under http://127.0.0.1:port/ (DataAccess.svc with its own data file, or the one given).</summary>
+        public static ServiceHost[] Start(int port, string dataFile = null)
         {
             string root = "http://127.0.0.1:" + port + "/";
-            ServiceHost[] hosts = { DataAccessService.CreateHost(root + "DataAccess.svc"), UtilityService.CreateHost(root + "Utility.asmx") };
+            ServiceHost[] hosts = { DataAccessService.CreateHost(root + "DataAccess.svc", dataFile), UtilityService.CreateHost(root + "Utility.asmx") };
             foreach (ServiceHost host in hosts) host.Open();
             return hosts;
         }

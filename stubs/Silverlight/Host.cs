@@ -14,11 +14,10 @@ using System.Windows.Input;
 
 namespace System.Windows
 {
-    public static partial class Host
+    public static class Host
     {
         /// <summary>Where the screen, message boxes and navigations are printed.</summary>
         public static TextWriter Out = Console.Out;
-
 
         public static int Main(string[] args)
         {
@@ -45,7 +44,7 @@ namespace System.Windows
             assemblyPath = Path.GetFullPath(assemblyPath);
             string config = Path.Combine(Path.GetDirectoryName(assemblyPath), "ServiceReferences.ClientConfig");
             if (File.Exists(config)) UseClientConfig(CallTracker.Watch(config));
-            ThreadPool.SetMinThreads(32, 32); // WCF calls start at once, rather than wait for a pool thread
+            ThreadPool.SetMinThreads(32, 32); // each WCF call holds a pool thread until its reply: have more of them sooner
 
             Assembly assembly = Assembly.LoadFrom(assemblyPath);
             Type appType = assembly.GetTypes().First(type => type.IsSubclassOf(typeof(Application)));

@@ -22,16 +22,19 @@ namespace ProjectSetup.Tests
         /// <summary>The screen after start.</summary>
         public string Screen { get; private set; }
 
-        public ProgramRun() : this(false) { }
+        public ProgramRun() : this(false, null) { }
+
+        /// <param name="dataFile">the data DataAccess.svc starts with, instead of its own</param>
+        public ProgramRun(string dataFile) : this(false, dataFile) { }
 
         /// <param name="fromXapSource">no OBMETROServiceUrl: the main page finds DataAccess.svc beside the XAP's ClientBin folder</param>
-        public ProgramRun(bool fromXapSource)
+        public ProgramRun(bool fromXapSource, string dataFile = null)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            _hosts = Servers.Program.Start(port);
+            _hosts = Servers.Program.Start(port, dataFile);
             string root = "http://127.0.0.1:" + port + "/";
             DataAccessUrl = root + "DataAccess.svc";
             Host.Out = _out;
