@@ -1,10 +1,10 @@
 // Stand-in for the Silverlight plug-in's dispatcher. Silverlight runs WCF completions on the UI
 // thread; Mono's ClientBase runs them on the thread that received the reply, and offers no hook
 // to move them. So the host waits instead: every endpoint of the client configuration gets this
-// behavior, which counts the requests sent and the replies (or faults) received, and the host goes on (prints
-// the screen, takes the next action) only when no call is outstanding or queued, no reply has
-// arrived for a short while and the process has been idle meanwhile, so that each completion has
-// run and any call it made has been counted.
+// behavior, which counts the requests sent and the replies (or faults) received, and the host
+// goes on (prints the screen, takes the next action) only when no call is outstanding or queued,
+// no reply has arrived for a short while and the process has been idle meanwhile, so that each
+// completion has run and any call it made has been counted.
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
