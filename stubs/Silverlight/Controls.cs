@@ -79,7 +79,7 @@ namespace System.Windows.Controls
 
         internal void RaiseClick()
         {
-            if (Click != null) Click(this, new RoutedEventArgs { OriginalSource = this });
+            if (Click != null) Click(this, new RoutedEventArgs());
         }
     }
 

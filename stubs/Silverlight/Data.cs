@@ -36,8 +36,6 @@ namespace System.Windows.Data
     {
         public Binding() { Path = ""; }
 
-        public Binding(string path) { Path = path; }
-
         public string Path { get; set; }
         public IValueConverter Converter { get; set; }
         public object ConverterParameter { get; set; }

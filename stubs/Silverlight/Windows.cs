@@ -13,10 +13,7 @@ namespace System.Windows
 
     public delegate void StartupEventHandler(object sender, StartupEventArgs e);
 
-    public class RoutedEventArgs : EventArgs
-    {
-        public object OriginalSource { get; internal set; }
-    }
+    public class RoutedEventArgs : EventArgs { }
 
     public class StartupEventArgs : EventArgs
     {
@@ -61,10 +58,8 @@ namespace System.Windows
         ResourceDictionary resources;
 
         public string Name { get; set; }
-        public double Width { get; set; }
         public double Height { get; set; }
         public object DataContext { get; set; }
-        public object Tag { get; set; }
         public FrameworkElement Parent { get; internal set; }
         internal Automation.Peers.AutomationPeer AutomationPeer;
         internal Interactivity.BehaviorCollection Behaviors;
