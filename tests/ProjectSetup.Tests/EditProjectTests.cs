@@ -42,6 +42,34 @@ namespace ProjectSetup.Tests
                 Assert.DoesNotContain("MessageBox", screen);
                 Assert.Contains("dtFrom: 2025-01-06\n", screen);
                 Assert.Contains("lstWorkOrders:\n    5001\n", screen);
+
+                // a work order added to a new project before OK saves the project first
+                screen = Do(run, "click Cancel", "click Add", "type txtProject Fence", "type txtWorkOrder 4002", "click Add WO", "click Cancel",
+                    "click Refresh", "select tvProjects Fence", "click Edit");
+                Assert.DoesNotContain("MessageBox", screen);
+                Assert.Contains("lstWorkOrders:\n    4002\n", screen);
+            }
+        }
+
+        [Fact]
+        public void FailedCallsAreShownAndOpenNothing()
+        {
+            using (ProgramRun run = new ProgramRun())
+            {
+                // the project is gone from the server when New Group saves it
+                string screen = Do(run, "select tvProjects Roof Repair", "click Edit", "click Delete", "click New Group");
+                Assert.Contains("MessageBox: System.ServiceModel.FaultException`1[System.ServiceModel.ExceptionDetail]: Project 3 does not exist.", screen);
+                Assert.DoesNotContain("== WOGroupSetup ==", screen);
+
+                Do(run, "click Cancel", "select tvProjects Warehouse Move", "click Edit", "type txtWorkOrder 4001");
+                run.StopServers();
+                screen = Do(run, "click Add WO");
+                Assert.Contains("MessageBox: System.ServiceModel.EndpointNotFoundException", screen);
+                Assert.Contains("lstWorkOrders:\n    1001\n    1002\n    1003\ntxtWorkOrder", screen);
+                screen = Do(run, "click Cancel", "click Add", "type txtProject Fence", "click New Group");
+                Assert.Contains("MessageBox: System.ServiceModel.EndpointNotFoundException", screen);
+                Assert.DoesNotContain("== WOGroupSetup ==", screen);
+                Assert.Contains("[New Group]\n", screen);
             }
         }
 

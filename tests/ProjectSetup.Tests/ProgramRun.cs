@@ -59,10 +59,17 @@ namespace ProjectSetup.Tests
             return printed;
         }
 
+        /// <summary>Stops the stand-in servers: the calls after it fail.</summary>
+        public void StopServers()
+        {
+            foreach (ServiceHost host in _hosts)
+                if (host.State != CommunicationState.Closed) host.Close();
+        }
+
         public void Dispose()
         {
             Host.Out = Console.Out;
-            foreach (ServiceHost host in _hosts) host.Close();
+            StopServers();
         }
     }
 }

@@ -108,12 +108,14 @@ namespace ProjectSetup
                 Visibility = System.Windows.Visibility.Collapsed;
             }
             _SVC.UpdateProjectCompleted -= OkCompleted;
+            btnOK.IsEnabled = true;
         }
 
         private void OK_Click(object sender, RoutedEventArgs e)
         {
             if (UpdateRecord())
             {
+                btnOK.IsEnabled = false;
                 _SVC.UpdateProjectCompleted += OkCompleted;
                 _SVC.UpdateProjectAsync(_Project, bNewRecord);
             }
@@ -151,21 +153,30 @@ namespace ProjectSetup
 
         void NewGroupCompleted(object sender, UpdateProjectCompletedEventArgs e)
         {            
-            if (bNewRecord)
+            if (e.Error != null)
             {
-                _Project.ID = e.Result;
-                _AllProjects.Add(_Project);
-                bNewRecord = false;
+                MessageBox.Show(e.Error.ToString());
             }
-            WOGroupSetup setup = new WOGroupSetup(_Project, _AllProjects, _SVC);
-            Subroutines.PopupWindow(setup);
+            else
+            {
+                if (bNewRecord)
+                {
+                    _Project.ID = e.Result;
+                    _AllProjects.Add(_Project);
+                    bNewRecord = false;
+                }
+                WOGroupSetup setup = new WOGroupSetup(_Project, _AllProjects, _SVC);
+                Subroutines.PopupWindow(setup);
+            }
             _SVC.UpdateProjectCompleted -= NewGroupCompleted;
+            btnNewGroup.IsEnabled = true;
         }
 
         private void NewGroup_Click(object sender, RoutedEventArgs e)
         {
             if (!UpdateRecord())
                 return;
+            btnNewGroup.IsEnabled = false;
             _SVC.UpdateProjectCompleted += NewGroupCompleted;
             _SVC.UpdateProjectAsync(_Project, bNewRecord);
         }
@@ -244,13 +255,42 @@ namespace ProjectSetup
                     }
                 }
 
+                if (bNewRecord)
+                {
+                    // a new project is saved first, so that the work order is added to its ID
+                    btnAddWO.IsEnabled = false;
+                    _SVC.UpdateProjectCompleted += AddWOCompleted;
+                    _SVC.UpdateProjectAsync(_Project, bNewRecord);
+                }
+                else
+                    _SVC.AddWorkOrderToProjectAsync(_CurrentWorkOrder, "PDI", _Project.ID);
+            }
+        }
+
+        void AddWOCompleted(object sender, UpdateProjectCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.ToString());
+            }
+            else
+            {
+                _Project.ID = e.Result;
+                _AllProjects.Add(_Project);
+                bNewRecord = false;
                 _SVC.AddWorkOrderToProjectAsync(_CurrentWorkOrder, "PDI", _Project.ID);
             }
+            _SVC.UpdateProjectCompleted -= AddWOCompleted;
+            btnAddWO.IsEnabled = true;
         }
 
         void _SVC_AddWorkOrderToProjectCompleted(object sender, AddWorkOrderToProjectCompletedEventArgs e)
         {
-            if (e.Result == "")
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.ToString());
+            }
+            else if (e.Result == "")
             {
                 lstWorkOrders.Items.Add(_CurrentWorkOrder);
                 _Project.WorkOrders.Add(_CurrentWorkOrder);

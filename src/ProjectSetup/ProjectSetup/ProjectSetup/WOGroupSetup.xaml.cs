@@ -70,12 +70,14 @@ namespace ProjectSetup
                 Visibility = System.Windows.Visibility.Collapsed;
             }
             _SVC.UpdateWOGroupCompleted -= OkCompleted;
+            btnOK.IsEnabled = true;
         }
 
         private void OK_Click(object sender, RoutedEventArgs e)
         {
             if (UpdateRecord())
             {
+                btnOK.IsEnabled = false;
                 _SVC.UpdateWOGroupCompleted += OkCompleted;
                 _SVC.UpdateWOGroupAsync(_Group, bNewRecord);
             }
