@@ -40,6 +40,12 @@ namespace ProjectSetup
 
         private static void ws_CreateReportExternalCompleted(object sender, CreateReportExternalCompletedEventArgs e)  
         {
+                if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error.ToString());
+                    return;
+                }
+
                 if (e.Result == null || e.Result == "")
                 {
                     MessageBox.Show("No result returned from GalneMex");

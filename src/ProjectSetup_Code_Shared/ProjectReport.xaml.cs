@@ -90,19 +90,28 @@ namespace ProjectSetup
 
         void svc_GetGroupNamesCompleted(object sender, GetGroupNamesCompletedEventArgs e)
         {
-            _Groups = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _Groups = e.Result;
             _SVC.GetGroupNamesCompleted -= new EventHandler<GetGroupNamesCompletedEventArgs>(svc_GetGroupNamesCompleted);
         }
 
         void svc_GetPrioritiesCompleted(object sender, GetPrioritiesCompletedEventArgs e)
         {
-            _Priorities = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _Priorities = e.Result;
             _SVC.GetPrioritiesCompleted -= new EventHandler<GetPrioritiesCompletedEventArgs>(svc_GetPrioritiesCompleted);
         }
 
         void svc_GetAccountsCompleted(object sender, GetAccountsCompletedEventArgs e)
         {
-            _CostCenters = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _CostCenters = e.Result;
             _SVC.GetAccountsCompleted -= new EventHandler<GetAccountsCompletedEventArgs>(svc_GetAccountsCompleted);
 
             currentFilter4 = "Cost Center";
@@ -111,7 +120,10 @@ namespace ProjectSetup
 
         void svc_GetReleasesCompleted(object sender, GetReleasesCompletedEventArgs e)
         {
-            _Releases = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _Releases = e.Result;
 
             _SVC.GetReleasesCompleted -= new EventHandler<GetReleasesCompletedEventArgs>(svc_GetReleasesCompleted);
 
@@ -133,13 +145,19 @@ namespace ProjectSetup
 
         void svc_GetEmployeesCompleted(object sender, GetEmployeesCompletedEventArgs e)
         {
-            _Employees = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _Employees = e.Result;
             _SVC.GetEmployeesCompleted -= new EventHandler<GetEmployeesCompletedEventArgs>(svc_GetEmployeesCompleted);
         }
 
         void svc_GetWOTypesCompleted(object sender, GetWOTypesCompletedEventArgs e)
         {
-            _WOTypes = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _WOTypes = e.Result;
             _SVC.GetWOTypesCompleted -= new EventHandler<GetWOTypesCompletedEventArgs>(svc_GetWOTypesCompleted);
             currentFilter2 = "WO Type";
             cboFilter2.SelectedIndex = 2;
@@ -147,7 +165,10 @@ namespace ProjectSetup
 
         void svc_GetWOStatusesCompleted(object sender, GetWOStatusesCompletedEventArgs e)
         {
-            _WOStatus = e.Result;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.ToString());
+            else
+                _WOStatus = e.Result;
             _SVC.GetWOStatusesCompleted -= new EventHandler<GetWOStatusesCompletedEventArgs>(svc_GetWOStatusesCompleted);
             currentFilter3 = "WO Status";
             cboFilter3.SelectedIndex = 3;

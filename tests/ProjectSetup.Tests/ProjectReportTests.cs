@@ -73,5 +73,21 @@ namespace ProjectSetup.Tests
             }
             finally { File.Delete(data); }
         }
+
+        [Fact]
+        public void AFailedCallIsShownAndRunComesBack()
+        {
+            using (ProgramRun run = new ProgramRun())
+            {
+                run.StopServers();
+                string screen = run.Do("click Report").Replace("\r", "");
+                Assert.Equal(7, Regex.Matches(screen, "MessageBox: System.ServiceModel.EndpointNotFoundException").Count);
+                Assert.Contains("== ProjectReport ==", screen);
+                screen = run.Do("click Run").Replace("\r", "");
+                Assert.Contains("MessageBox: System.ServiceModel.EndpointNotFoundException", screen);
+                Assert.DoesNotContain("Navigate:", screen);
+                Assert.Contains("[Run]\n", screen);
+            }
+        }
     }
 }
