@@ -38,9 +38,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetLanguageByIDCompleted(object state) {
-            if ((this.bm != null)) {
+            if ((this.getLanguageByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bm(this, new GetLanguageByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLanguageByIDCompletedHandler(this, new GetLanguageByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetTextByIDCompleted(object state) {
-            if ((this.bn != null)) {
+            if ((this.getTextByIDCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bn(this, new GetTextByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTextByIDCompletedHandler(this, new GetTextByIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetLanguageByIDsCompleted(object state) {
-            if ((this.bo != null)) {
+            if ((this.getLanguageByIDsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bo(this, new GetLanguageByIDsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLanguageByIDsCompletedHandler(this, new GetLanguageByIDsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateSecurityListsCompleted(object state) {
-            if ((this.bp != null)) {
+            if ((this.createSecurityListsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bp(this, new CreateSecurityListsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createSecurityListsCompletedHandler(this, new CreateSecurityListsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetGlobalCompleted(object state) {
-            if ((this.bq != null)) {
+            if ((this.getGlobalCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bq(this, new GetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGlobalCompletedHandler(this, new GetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSetGlobalCompleted(object state) {
-            if ((this.br != null)) {
+            if ((this.setGlobalCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.br(this, new SetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setGlobalCompletedHandler(this, new SetGlobalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAuthenticateCompleted(object state) {
-            if ((this.bs != null)) {
+            if ((this.authenticateCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bs(this, new AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.authenticateCompletedHandler(this, new AuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -368,9 +368,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAbortReportCompleted(object state) {
-            if ((this.bt != null)) {
+            if ((this.abortReportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bt(this, new AbortReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.abortReportCompletedHandler(this, new AbortReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnRunSavedReportCompleted(object state) {
-            if ((this.bu != null)) {
+            if ((this.runSavedReportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bu(this, new RunSavedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.runSavedReportCompletedHandler(this, new RunSavedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateReportCompleted(object state) {
-            if ((this.bv != null)) {
+            if ((this.createReportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bv(this, new CreateReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createReportCompletedHandler(this, new CreateReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateReportExternalCompleted(object state) {
-            if ((this.bw != null)) {
+            if ((this.createReportExternalCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bw(this, new CreateReportExternalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createReportExternalCompletedHandler(this, new CreateReportExternalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

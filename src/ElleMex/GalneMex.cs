@@ -4,234 +4,192 @@ namespace ProjectSetup.GalneMex {
     
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<ProjectSetup.GalneMex.UtilitySoap>, ProjectSetup.GalneMex.UtilitySoap {
         
-        private System.EventHandler<_InternalExecuteSQLExportCompletedEventArgs> ey;
-        
-        private System.EventHandler<VerifySQLCompletedEventArgs> ez;
-        
-        private System.EventHandler<InternalVerifySQLCompletedEventArgs> fa;
-        
-        private System.EventHandler<_VerifySQLCompletedEventArgs> fb;
-        
-        private System.EventHandler<_InternalVerifySQLCompletedEventArgs> fc;
-        
-        private System.EventHandler<DAFISProcessTransactionCompletedEventArgs> fd;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fe;
-        
-        private System.EventHandler<CreateFromEasyNetCompletedEventArgs> ff;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fg;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fh;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fi;
-        
-        private System.EventHandler<DispCreateWOCompletedEventArgs> fj;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fk;
-        
-        private System.EventHandler<DispSaveWOCompletedEventArgs> fl;
-        
-        private System.EventHandler<DispEmployeeFromLogonCompletedEventArgs> fm;
-        
-        private System.EventHandler<DispReassignCompletedEventArgs> fn;
-        
-        private System.EventHandler<DispUpdateAssignedToCompletedEventArgs> fo;
-        
-        private System.EventHandler<DispUpdateStatusCompletedEventArgs> fp;
-        
-        private System.EventHandler<DispCreateTechCompletedEventArgs> fq;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fr;
-        
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fs;
-        
         public event System.EventHandler<_InternalExecuteSQLExportCompletedEventArgs> _InternalExecuteSQLExportCompleted {
             add {
-                this.ey += value;
+                this._internalExecuteSQLExportCompletedHandler += value;
             }
             remove {
-                this.ey -= value;
+                this._internalExecuteSQLExportCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<VerifySQLCompletedEventArgs> VerifySQLCompleted {
             add {
-                this.ez += value;
+                this.verifySQLCompletedHandler += value;
             }
             remove {
-                this.ez -= value;
+                this.verifySQLCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<InternalVerifySQLCompletedEventArgs> InternalVerifySQLCompleted {
             add {
-                this.fa += value;
+                this.internalVerifySQLCompletedHandler += value;
             }
             remove {
-                this.fa -= value;
+                this.internalVerifySQLCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<_VerifySQLCompletedEventArgs> _VerifySQLCompleted {
             add {
-                this.fb += value;
+                this._verifySQLCompletedHandler += value;
             }
             remove {
-                this.fb -= value;
+                this._verifySQLCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<_InternalVerifySQLCompletedEventArgs> _InternalVerifySQLCompleted {
             add {
-                this.fc += value;
+                this._internalVerifySQLCompletedHandler += value;
             }
             remove {
-                this.fc -= value;
+                this._internalVerifySQLCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DAFISProcessTransactionCompletedEventArgs> DAFISProcessTransactionCompleted {
             add {
-                this.fd += value;
+                this.dafisProcessTransactionCompletedHandler += value;
             }
             remove {
-                this.fd -= value;
+                this.dafisProcessTransactionCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SaveSignatureCompleted {
             add {
-                this.fe += value;
+                this.saveSignatureCompletedHandler += value;
             }
             remove {
-                this.fe -= value;
+                this.saveSignatureCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<CreateFromEasyNetCompletedEventArgs> CreateFromEasyNetCompleted {
             add {
-                this.ff += value;
+                this.createFromEasyNetCompletedHandler += value;
             }
             remove {
-                this.ff -= value;
+                this.createFromEasyNetCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DispScanEscalationsCompleted {
             add {
-                this.fg += value;
+                this.dispScanEscalationsCompletedHandler += value;
             }
             remove {
-                this.fg -= value;
+                this.dispScanEscalationsCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DispCreateEscCompleted {
             add {
-                this.fh += value;
+                this.dispCreateEscCompletedHandler += value;
             }
             remove {
-                this.fh -= value;
+                this.dispCreateEscCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DispSaveEscCompleted {
             add {
-                this.fi += value;
+                this.dispSaveEscCompletedHandler += value;
             }
             remove {
-                this.fi -= value;
+                this.dispSaveEscCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispCreateWOCompletedEventArgs> DispCreateWOCompleted {
             add {
-                this.fj += value;
+                this.dispCreateWOCompletedHandler += value;
             }
             remove {
-                this.fj -= value;
+                this.dispCreateWOCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DispUndoCreateWOCompleted {
             add {
-                this.fk += value;
+                this.dispUndoCreateWOCompletedHandler += value;
             }
             remove {
-                this.fk -= value;
+                this.dispUndoCreateWOCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispSaveWOCompletedEventArgs> DispSaveWOCompleted {
             add {
-                this.fl += value;
+                this.dispSaveWOCompletedHandler += value;
             }
             remove {
-                this.fl -= value;
+                this.dispSaveWOCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispEmployeeFromLogonCompletedEventArgs> DispEmployeeFromLogonCompleted {
             add {
-                this.fm += value;
+                this.dispEmployeeFromLogonCompletedHandler += value;
             }
             remove {
-                this.fm -= value;
+                this.dispEmployeeFromLogonCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispReassignCompletedEventArgs> DispReassignCompleted {
             add {
-                this.fn += value;
+                this.dispReassignCompletedHandler += value;
             }
             remove {
-                this.fn -= value;
+                this.dispReassignCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispUpdateAssignedToCompletedEventArgs> DispUpdateAssignedToCompleted {
             add {
-                this.fo += value;
+                this.dispUpdateAssignedToCompletedHandler += value;
             }
             remove {
-                this.fo -= value;
+                this.dispUpdateAssignedToCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispUpdateStatusCompletedEventArgs> DispUpdateStatusCompleted {
             add {
-                this.fp += value;
+                this.dispUpdateStatusCompletedHandler += value;
             }
             remove {
-                this.fp -= value;
+                this.dispUpdateStatusCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<DispCreateTechCompletedEventArgs> DispCreateTechCompleted {
             add {
-                this.fq += value;
+                this.dispCreateTechCompletedHandler += value;
             }
             remove {
-                this.fq -= value;
+                this.dispCreateTechCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted {
             add {
-                this.fr += value;
+                this.openCompletedHandler += value;
             }
             remove {
-                this.fr -= value;
+                this.openCompletedHandler -= value;
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted {
             add {
-                this.fs += value;
+                this.closeCompletedHandler += value;
             }
             remove {
-                this.fs -= value;
+                this.closeCompletedHandler -= value;
             }
         }
         
@@ -258,9 +216,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispGetEmpListCompleted(object state) {
-            if ((this.ap != null)) {
+            if ((this.dispGetEmpListCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ap(this, new DispGetEmpListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispGetEmpListCompletedHandler(this, new DispGetEmpListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -17,48 +17,6 @@ namespace ProjectSetup.GalneMex {
 
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<ProjectSetup.GalneMex.UtilitySoap>, ProjectSetup.GalneMex.UtilitySoap {
 
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ed;
-
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ee;
-
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ef;
-
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eg;
-
-        private System.EventHandler<ExecuteSQLRecordsConcatCompletedEventArgs> eh;
-
-        private System.EventHandler<InternalExecuteSQLRecordsConcatCompletedEventArgs> ei;
-
-        private System.EventHandler<_ExecuteSQLRecordsConcatCompletedEventArgs> ej;
-
-        private System.EventHandler<_InternalExecuteSQLRecordsConcatCompletedEventArgs> ek;
-
-        private System.EventHandler<DeleteCursorCompletedEventArgs> el;
-
-        private System.EventHandler<InternalDeleteCursorCompletedEventArgs> em;
-
-        private System.EventHandler<ExecuteSQLRecordsetDataCompletedEventArgs> en;
-
-        private System.EventHandler<InternalExecuteSQLRecordsetDataCompletedEventArgs> eo;
-
-        private System.EventHandler<_ExecuteSQLRecordsetDataCompletedEventArgs> ep;
-
-        private System.EventHandler<_InternalExecuteSQLRecordsetDataCompletedEventArgs> eq;
-
-        private System.EventHandler<ExecuteSQLRecordsPageCompletedEventArgs> er;
-
-        private System.EventHandler<InternalExecuteSQLRecordsPageCompletedEventArgs> es;
-
-        private System.EventHandler<_ExecuteSQLRecordsPageCompletedEventArgs> et;
-
-        private System.EventHandler<_InternalExecuteSQLRecordsPageCompletedEventArgs> eu;
-
-        private System.EventHandler<ExecuteSQLExportCompletedEventArgs> ev;
-
-        private System.EventHandler<InternalExecuteSQLExportCompletedEventArgs> ew;
-
-        private System.EventHandler<_ExecuteSQLExportCompletedEventArgs> ex;
-
         #region UtilitySoap Local Events
 
 		public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ExecuteSQLSequenceInsertCompleted
@@ -69,9 +27,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ed;
+					temp_handler = this.executeSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ed, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -80,9 +38,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ed;
+					temp_handler = this.executeSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ed, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -95,9 +53,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ee;
+					temp_handler = this.internalExecuteSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ee, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -106,9 +64,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ee;
+					temp_handler = this.internalExecuteSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ee, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -121,9 +79,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ef;
+					temp_handler = this._executeSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ef, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -132,9 +90,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ef;
+					temp_handler = this._executeSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ef, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -147,9 +105,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eg;
+					temp_handler = this._internalExecuteSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eg, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -158,9 +116,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eg;
+					temp_handler = this._internalExecuteSQLSequenceInsertCompletedHandler;
 					new_handler = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eg, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLSequenceInsertCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -173,9 +131,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eh;
+					temp_handler = this.executeSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eh, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -184,9 +142,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eh;
+					temp_handler = this.executeSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eh, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -199,9 +157,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ei;
+					temp_handler = this.internalExecuteSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ei, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -210,9 +168,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ei;
+					temp_handler = this.internalExecuteSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ei, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -225,9 +183,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ej;
+					temp_handler = this._executeSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ej, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -236,9 +194,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ej;
+					temp_handler = this._executeSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ej, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -251,9 +209,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ek;
+					temp_handler = this._internalExecuteSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<_InternalExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ek, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -262,9 +220,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ek;
+					temp_handler = this._internalExecuteSQLRecordsConcatCompletedHandler;
 					new_handler = (System.EventHandler<_InternalExecuteSQLRecordsConcatCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ek, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLRecordsConcatCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -277,9 +235,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.el;
+					temp_handler = this.deleteCursorCompletedHandler;
 					new_handler = (System.EventHandler<DeleteCursorCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.el, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.deleteCursorCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -288,9 +246,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.el;
+					temp_handler = this.deleteCursorCompletedHandler;
 					new_handler = (System.EventHandler<DeleteCursorCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.el, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.deleteCursorCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -303,9 +261,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.em;
+					temp_handler = this.internalDeleteCursorCompletedHandler;
 					new_handler = (System.EventHandler<InternalDeleteCursorCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.em, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalDeleteCursorCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -314,9 +272,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.em;
+					temp_handler = this.internalDeleteCursorCompletedHandler;
 					new_handler = (System.EventHandler<InternalDeleteCursorCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.em, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalDeleteCursorCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -330,9 +288,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.en;
+					temp_handler = this.executeSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.en, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -341,9 +299,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.en;
+					temp_handler = this.executeSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.en, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -356,9 +314,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eo;
+					temp_handler = this.internalExecuteSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eo, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -367,9 +325,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eo;
+					temp_handler = this.internalExecuteSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eo, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -382,9 +340,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ep;
+					temp_handler = this._executeSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ep, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -393,9 +351,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ep;
+					temp_handler = this._executeSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ep, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -408,9 +366,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eq;
+					temp_handler = this._internalExecuteSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<_InternalExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eq, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -419,9 +377,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eq;
+					temp_handler = this._internalExecuteSQLRecordsetDataCompletedHandler;
 					new_handler = (System.EventHandler<_InternalExecuteSQLRecordsetDataCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eq, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLRecordsetDataCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -434,9 +392,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.er;
+					temp_handler = this.executeSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.er, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -445,9 +403,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.er;
+					temp_handler = this.executeSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.er, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -460,9 +418,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.es;
+					temp_handler = this.internalExecuteSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.es, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -471,9 +429,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.es;
+					temp_handler = this.internalExecuteSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.es, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -486,9 +444,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.et;
+					temp_handler = this._executeSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.et, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -497,9 +455,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.et;
+					temp_handler = this._executeSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.et, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -512,9 +470,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eu;
+					temp_handler = this._internalExecuteSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<_InternalExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eu, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -523,9 +481,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.eu;
+					temp_handler = this._internalExecuteSQLRecordsPageCompletedHandler;
 					new_handler = (System.EventHandler<_InternalExecuteSQLRecordsPageCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.eu, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._internalExecuteSQLRecordsPageCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -538,9 +496,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ev;
+					temp_handler = this.executeSQLExportCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLExportCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ev, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLExportCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -549,9 +507,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ev;
+					temp_handler = this.executeSQLExportCompletedHandler;
 					new_handler = (System.EventHandler<ExecuteSQLExportCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ev, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.executeSQLExportCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -564,9 +522,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ew;
+					temp_handler = this.internalExecuteSQLExportCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLExportCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ew, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLExportCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -575,9 +533,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ew;
+					temp_handler = this.internalExecuteSQLExportCompletedHandler;
 					new_handler = (System.EventHandler<InternalExecuteSQLExportCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ew, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.internalExecuteSQLExportCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}
@@ -590,9 +548,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ex;
+					temp_handler = this._executeSQLExportCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLExportCompletedEventArgs>)System.Delegate.Combine(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ex, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLExportCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 			remove
@@ -601,9 +559,9 @@ namespace ProjectSetup.GalneMex {
 				bool exchanged;
 				do
 				{
-					temp_handler = this.ex;
+					temp_handler = this._executeSQLExportCompletedHandler;
 					new_handler = (System.EventHandler<_ExecuteSQLExportCompletedEventArgs>)System.Delegate.Remove(temp_handler, value);
-					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this.ex, new_handler, temp_handler), temp_handler);
+					exchanged = object.ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref this._executeSQLExportCompletedHandler, new_handler, temp_handler), temp_handler);
 				} while (!exchanged);
 			}
 		}

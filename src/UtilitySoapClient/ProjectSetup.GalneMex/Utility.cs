@@ -17,9 +17,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAuthWithSSLCompleted(object state) {
-            if ((this.bx != null)) {
+            if ((this.authWithSSLCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bx(this, new AuthWithSSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.authWithSSLCompletedHandler(this, new AuthWithSSLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -67,9 +67,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnRunMacroCompleted(object state) {
-            if ((this.bz != null)) {
+            if ((this.runMacroCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bz(this, new RunMacroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.runMacroCompletedHandler(this, new RunMacroCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateWorkorderReportCompleted(object state) {
-            if ((this.ca != null)) {
+            if ((this.createWorkorderReportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ca(this, new CreateWorkorderReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createWorkorderReportCompletedHandler(this, new CreateWorkorderReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCheckForPrintJobsCompleted(object state) {
-            if ((this.cb != null)) {
+            if ((this.checkForPrintJobsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cb(this, new CheckForPrintJobsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.checkForPrintJobsCompletedHandler(this, new CheckForPrintJobsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDeletePrintJobsCompleted(object state) {
-            if ((this.cc != null)) {
+            if ((this.deletePrintJobsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deletePrintJobsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSetPrinterListCompleted(object state) {
-            if ((this.cd != null)) {
+            if ((this.setPrinterListCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setPrinterListCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnLogPrintServiceErrorsCompleted(object state) {
-            if ((this.ce != null)) {
+            if ((this.logPrintServiceErrorsCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ce(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.logPrintServiceErrorsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDoRCMCompleted(object state) {
-            if ((this.cf != null)) {
+            if ((this.doRCMCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cf(this, new DoRCMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.doRCMCompletedHandler(this, new DoRCMCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetServerTimeCompleted(object state) {
-            if ((this.cg != null)) {
+            if ((this.getServerTimeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cg(this, new GetServerTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getServerTimeCompletedHandler(this, new GetServerTimeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnLinkToRecordsetCompleted(object state) {
-            if ((this.ch != null)) {
+            if ((this.linkToRecordsetCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ch(this, new LinkToRecordsetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.linkToRecordsetCompletedHandler(this, new LinkToRecordsetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetDefaultLogoCompleted(object state) {
-            if ((this.ci != null)) {
+            if ((this.getDefaultLogoCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ci(this, new GetDefaultLogoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDefaultLogoCompletedHandler(this, new GetDefaultLogoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -26,9 +26,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLRecordsPageCompleted(object state) {
-            if ((this.es != null)) {
+            if ((this.internalExecuteSQLRecordsPageCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.es(this, new InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalExecuteSQLRecordsPageCompletedHandler(this, new InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLRecordsPageCompleted(object state) {
-            if ((this.et != null)) {
+            if ((this._executeSQLRecordsPageCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.et(this, new _ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._executeSQLRecordsPageCompletedHandler(this, new _ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLRecordsPageCompleted(object state) {
-            if ((this.eu != null)) {
+            if ((this._internalExecuteSQLRecordsPageCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.eu(this, new _InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._internalExecuteSQLRecordsPageCompletedHandler(this, new _InternalExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLExportCompleted(object state) {
-            if ((this.ev != null)) {
+            if ((this.executeSQLExportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ev(this, new ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.executeSQLExportCompletedHandler(this, new ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLExportCompleted(object state) {
-            if ((this.ew != null)) {
+            if ((this.internalExecuteSQLExportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ew(this, new InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalExecuteSQLExportCompletedHandler(this, new InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLExportCompleted(object state) {
-            if ((this.ex != null)) {
+            if ((this._executeSQLExportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ex(this, new _ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._executeSQLExportCompletedHandler(this, new _ExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLExportCompleted(object state) {
-            if ((this.ey != null)) {
+            if ((this._internalExecuteSQLExportCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ey(this, new _InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._internalExecuteSQLExportCompletedHandler(this, new _InternalExecuteSQLExportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnVerifySQLCompleted(object state) {
-            if ((this.ez != null)) {
+            if ((this.verifySQLCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ez(this, new VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.verifySQLCompletedHandler(this, new VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalVerifySQLCompleted(object state) {
-            if ((this.fa != null)) {
+            if ((this.internalVerifySQLCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.fa(this, new InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalVerifySQLCompletedHandler(this, new InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -205,9 +205,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this.ed != null)) {
+            if ((this.executeSQLSequenceInsertCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.executeSQLSequenceInsertCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this.ee != null)) {
+            if ((this.internalExecuteSQLSequenceInsertCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.internalExecuteSQLSequenceInsertCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this.ef != null)) {
+            if ((this._executeSQLSequenceInsertCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._executeSQLSequenceInsertCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLSequenceInsertCompleted(object state) {
-            if ((this.eg != null)) {
+            if ((this._internalExecuteSQLSequenceInsertCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.eg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this._internalExecuteSQLSequenceInsertCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this.eh != null)) {
+            if ((this.executeSQLRecordsConcatCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.eh(this, new ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.executeSQLRecordsConcatCompletedHandler(this, new ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this.ei != null)) {
+            if ((this.internalExecuteSQLRecordsConcatCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ei(this, new InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalExecuteSQLRecordsConcatCompletedHandler(this, new InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

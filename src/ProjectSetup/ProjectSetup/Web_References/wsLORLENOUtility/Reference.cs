@@ -17,9 +17,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_VerifySQLCompleted(object state) {
-            if ((this.fb != null)) {
+            if ((this._verifySQLCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fb(this, new _VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._verifySQLCompletedHandler(this, new _VerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -65,9 +65,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalVerifySQLCompleted(object state) {
-            if ((this.fc != null)) {
+            if ((this._internalVerifySQLCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fc(this, new _InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._internalVerifySQLCompletedHandler(this, new _InternalVerifySQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDAFISProcessTransactionCompleted(object state) {
-            if ((this.fd != null)) {
+            if ((this.dafisProcessTransactionCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fd(this, new DAFISProcessTransactionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dafisProcessTransactionCompletedHandler(this, new DAFISProcessTransactionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSaveSignatureCompleted(object state) {
-            if ((this.fe != null)) {
+            if ((this.saveSignatureCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fe(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.saveSignatureCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCreateFromEasyNetCompleted(object state) {
-            if ((this.ff != null)) {
+            if ((this.createFromEasyNetCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ff(this, new CreateFromEasyNetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createFromEasyNetCompletedHandler(this, new CreateFromEasyNetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispScanEscalationsCompleted(object state) {
-            if ((this.fg != null)) {
+            if ((this.dispScanEscalationsCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fg(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dispScanEscalationsCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispCreateEscCompleted(object state) {
-            if ((this.fh != null)) {
+            if ((this.dispCreateEscCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dispCreateEscCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispSaveEscCompleted(object state) {
-            if ((this.fi != null)) {
+            if ((this.dispSaveEscCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fi(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dispSaveEscCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispCreateWOCompleted(object state) {
-            if ((this.fj != null)) {
+            if ((this.dispCreateWOCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fj(this, new DispCreateWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispCreateWOCompletedHandler(this, new DispCreateWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispUndoCreateWOCompleted(object state) {
-            if ((this.fk != null)) {
+            if ((this.dispUndoCreateWOCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dispUndoCreateWOCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispSaveWOCompleted(object state) {
-            if ((this.fl != null)) {
+            if ((this.dispSaveWOCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fl(this, new DispSaveWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispSaveWOCompletedHandler(this, new DispSaveWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

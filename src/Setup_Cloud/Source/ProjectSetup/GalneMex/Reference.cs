@@ -44,9 +44,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this.ej != null)) {
+            if ((this._executeSQLRecordsConcatCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ej(this, new _ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._executeSQLRecordsConcatCompletedHandler(this, new _ExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -94,9 +94,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLRecordsConcatCompleted(object state) {
-            if ((this.ek != null)) {
+            if ((this._internalExecuteSQLRecordsConcatCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ek(this, new _InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._internalExecuteSQLRecordsConcatCompletedHandler(this, new _InternalExecuteSQLRecordsConcatCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDeleteCursorCompleted(object state) {
-            if ((this.el != null)) {
+            if ((this.deleteCursorCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.el(this, new DeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteCursorCompletedHandler(this, new DeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalDeleteCursorCompleted(object state) {
-            if ((this.em != null)) {
+            if ((this.internalDeleteCursorCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.em(this, new InternalDeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalDeleteCursorCompletedHandler(this, new InternalDeleteCursorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this.en != null)) {
+            if ((this.executeSQLRecordsetDataCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.en(this, new ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.executeSQLRecordsetDataCompletedHandler(this, new ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnInternalExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this.eo != null)) {
+            if ((this.internalExecuteSQLRecordsetDataCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.eo(this, new InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalExecuteSQLRecordsetDataCompletedHandler(this, new InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_ExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this.ep != null)) {
+            if ((this._executeSQLRecordsetDataCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ep(this, new _ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._executeSQLRecordsetDataCompletedHandler(this, new _ExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void On_InternalExecuteSQLRecordsetDataCompleted(object state) {
-            if ((this.eq != null)) {
+            if ((this._internalExecuteSQLRecordsetDataCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.eq(this, new _InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this._internalExecuteSQLRecordsetDataCompletedHandler(this, new _InternalExecuteSQLRecordsetDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnExecuteSQLRecordsPageCompleted(object state) {
-            if ((this.er != null)) {
+            if ((this.executeSQLRecordsPageCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.er(this, new ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.executeSQLRecordsPageCompletedHandler(this, new ExecuteSQLRecordsPageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

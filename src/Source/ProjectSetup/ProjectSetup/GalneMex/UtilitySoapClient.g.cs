@@ -5,9 +5,9 @@ namespace ProjectSetup.GalneMex {
     public partial class UtilitySoapClient : System.ServiceModel.ClientBase<UtilitySoap>, UtilitySoap {
         
         private void OnDispEmployeeFromLogonCompleted(object state) {
-            if ((this.fm != null)) {
+            if ((this.dispEmployeeFromLogonCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fm(this, new DispEmployeeFromLogonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispEmployeeFromLogonCompletedHandler(this, new DispEmployeeFromLogonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispReassignCompleted(object state) {
-            if ((this.fn != null)) {
+            if ((this.dispReassignCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fn(this, new DispReassignCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispReassignCompletedHandler(this, new DispReassignCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispUpdateAssignedToCompleted(object state) {
-            if ((this.fo != null)) {
+            if ((this.dispUpdateAssignedToCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fo(this, new DispUpdateAssignedToCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispUpdateAssignedToCompletedHandler(this, new DispUpdateAssignedToCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispUpdateStatusCompleted(object state) {
-            if ((this.fp != null)) {
+            if ((this.dispUpdateStatusCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fp(this, new DispUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispUpdateStatusCompletedHandler(this, new DispUpdateStatusCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnDispCreateTechCompleted(object state) {
-            if ((this.fq != null)) {
+            if ((this.dispCreateTechCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fq(this, new DispCreateTechCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dispCreateTechCompletedHandler(this, new DispCreateTechCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.fr != null)) {
+            if ((this.openCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.openCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCloseCompleted(object state) {
-            if ((this.fs != null)) {
+            if ((this.closeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.closeCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

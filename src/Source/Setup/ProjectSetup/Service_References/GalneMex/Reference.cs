@@ -43,9 +43,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetDescriptionFromCodeCompleted(object state) {
-            if ((this.bb != null)) {
+            if ((this.getDescriptionFromCodeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bb(this, new GetDescriptionFromCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDescriptionFromCodeCompletedHandler(this, new GetDescriptionFromCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnAddToLogCompleted(object state) {
-            if ((this.bc != null)) {
+            if ((this.addToLogCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.addToLogCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueTableCodeCompleted(object state) {
-            if ((this.bd != null)) {
+            if ((this.uniqueTableCodeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bd(this, new UniqueTableCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uniqueTableCodeCompletedHandler(this, new UniqueTableCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueTechCodeCompleted(object state) {
-            if ((this.be != null)) {
+            if ((this.uniqueTechCodeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.be(this, new UniqueTechCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uniqueTechCodeCompletedHandler(this, new UniqueTechCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniquePrcCodeCompleted(object state) {
-            if ((this.bf != null)) {
+            if ((this.uniquePrcCodeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bf(this, new UniquePrcCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uniquePrcCodeCompletedHandler(this, new UniquePrcCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -291,9 +291,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueTaskCodeCompleted(object state) {
-            if ((this.bg != null)) {
+            if ((this.uniqueTaskCodeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bg(this, new UniqueTaskCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uniqueTaskCodeCompletedHandler(this, new UniqueTaskCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnUniqueCodeCompleted(object state) {
-            if ((this.bh != null)) {
+            if ((this.uniqueCodeCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bh(this, new UniqueCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.uniqueCodeCompletedHandler(this, new UniqueCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnSetupProgressCompleted(object state) {
-            if ((this.bi != null)) {
+            if ((this.setupProgressCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bi(this, new SetupProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.setupProgressCompletedHandler(this, new SetupProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -438,9 +438,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCheckProgressCompleted(object state) {
-            if ((this.bj != null)) {
+            if ((this.checkProgressCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bj(this, new CheckProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.checkProgressCompletedHandler(this, new CheckProgressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnCancelProgressCompleted(object state) {
-            if ((this.bk != null)) {
+            if ((this.cancelProgressCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bk(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.cancelProgressCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnClearProgressCompleted(object state) {
-            if ((this.bl != null)) {
+            if ((this.clearProgressCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.clearProgressCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

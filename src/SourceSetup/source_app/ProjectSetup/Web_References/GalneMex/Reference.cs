@@ -15,9 +15,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetImageFromLibraryCompleted(object state) {
-            if ((this.cj != null)) {
+            if ((this.getImageFromLibraryCompletedHandler != null)) {
                 System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UtilitySoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cj(this, new GetImageFromLibraryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getImageFromLibraryCompletedHandler(this, new GetImageFromLibraryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

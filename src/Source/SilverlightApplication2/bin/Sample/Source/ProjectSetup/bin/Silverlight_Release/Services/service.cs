@@ -43,9 +43,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPageWOCompleted(object state) {
-            if ((this.aq != null)) {
+            if ((this.pageWOCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.aq(this, new PageWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.pageWOCompletedHandler(this, new PageWOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPURApprovalRequestCompleted(object state) {
-            if ((this.ar != null)) {
+            if ((this.purApprovalRequestCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ar(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.purApprovalRequestCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPURHoldRequestCompleted(object state) {
-            if ((this.at != null)) {
+            if ((this.purHoldRequestCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.at(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.purHoldRequestCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnPURDenyRequestCompleted(object state) {
-            if ((this.au != null)) {
+            if ((this.purDenyRequestCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.au(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.purDenyRequestCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetImageDataCompleted(object state) {
-            if ((this.av != null)) {
+            if ((this.getImageDataCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.av(this, new GetImageDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getImageDataCompletedHandler(this, new GetImageDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetCompleteSystemTreeCompleted(object state) {
-            if ((this.aw != null)) {
+            if ((this.getCompleteSystemTreeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.aw(this, new GetCompleteSystemTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCompleteSystemTreeCompletedHandler(this, new GetCompleteSystemTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetRootSystemTagCompleted(object state) {
-            if ((this.ax != null)) {
+            if ((this.getRootSystemTagCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ax(this, new GetRootSystemTagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRootSystemTagCompletedHandler(this, new GetRootSystemTagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetReportsDescriptionCompleted(object state) {
-            if ((this.ay != null)) {
+            if ((this.getReportsDescriptionCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ay(this, new GetReportsDescriptionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getReportsDescriptionCompletedHandler(this, new GetReportsDescriptionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetExpansionTypeCompleted(object state) {
-            if ((this.az != null)) {
+            if ((this.getExpansionTypeCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.az(this, new GetExpansionTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getExpansionTypeCompletedHandler(this, new GetExpansionTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace ProjectSetup.GalneMex {
         }
         
         private void OnGetExpansionTypesCompleted(object state) {
-            if ((this.ba != null)) {
+            if ((this.getExpansionTypesCompletedHandler != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ba(this, new GetExpansionTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getExpansionTypesCompletedHandler(this, new GetExpansionTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
