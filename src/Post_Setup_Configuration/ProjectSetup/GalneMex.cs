@@ -6,530 +6,530 @@ namespace ProjectSetup.GalneMex {
 
         public event System.EventHandler<GetLanguageByIDCompletedEventArgs> GetLanguageByIDCompleted {
             add {
-                System.EventHandler<GetLanguageByIDCompletedEventArgs> eventHandler = this.getLanguageByIDCompletedHandler;
-                System.EventHandler<GetLanguageByIDCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetLanguageByIDCompletedEventArgs> inValue = this.getLanguageByIDCompletedHandler;
+                System.EventHandler<GetLanguageByIDCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetLanguageByIDCompletedEventArgs> value2 = ((System.EventHandler<GetLanguageByIDCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetLanguageByIDCompletedEventArgs> newValue = ((System.EventHandler<GetLanguageByIDCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetLanguageByIDCompletedEventArgs> eventHandler = this.getLanguageByIDCompletedHandler;
-                System.EventHandler<GetLanguageByIDCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetLanguageByIDCompletedEventArgs> inValue = this.getLanguageByIDCompletedHandler;
+                System.EventHandler<GetLanguageByIDCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetLanguageByIDCompletedEventArgs> value2 = ((System.EventHandler<GetLanguageByIDCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetLanguageByIDCompletedEventArgs> newValue = ((System.EventHandler<GetLanguageByIDCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<GetTextByIDCompletedEventArgs> GetTextByIDCompleted {
             add {
-                System.EventHandler<GetTextByIDCompletedEventArgs> eventHandler = this.getTextByIDCompletedHandler;
-                System.EventHandler<GetTextByIDCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetTextByIDCompletedEventArgs> inValue = this.getTextByIDCompletedHandler;
+                System.EventHandler<GetTextByIDCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetTextByIDCompletedEventArgs> value2 = ((System.EventHandler<GetTextByIDCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getTextByIDCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetTextByIDCompletedEventArgs> newValue = ((System.EventHandler<GetTextByIDCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getTextByIDCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetTextByIDCompletedEventArgs> eventHandler = this.getTextByIDCompletedHandler;
-                System.EventHandler<GetTextByIDCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetTextByIDCompletedEventArgs> inValue = this.getTextByIDCompletedHandler;
+                System.EventHandler<GetTextByIDCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetTextByIDCompletedEventArgs> value2 = ((System.EventHandler<GetTextByIDCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getTextByIDCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetTextByIDCompletedEventArgs> newValue = ((System.EventHandler<GetTextByIDCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getTextByIDCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<GetLanguageByIDsCompletedEventArgs> GetLanguageByIDsCompleted {
             add {
-                System.EventHandler<GetLanguageByIDsCompletedEventArgs> eventHandler = this.getLanguageByIDsCompletedHandler;
-                System.EventHandler<GetLanguageByIDsCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetLanguageByIDsCompletedEventArgs> inValue = this.getLanguageByIDsCompletedHandler;
+                System.EventHandler<GetLanguageByIDsCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetLanguageByIDsCompletedEventArgs> value2 = ((System.EventHandler<GetLanguageByIDsCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetLanguageByIDsCompletedEventArgs> newValue = ((System.EventHandler<GetLanguageByIDsCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetLanguageByIDsCompletedEventArgs> eventHandler = this.getLanguageByIDsCompletedHandler;
-                System.EventHandler<GetLanguageByIDsCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetLanguageByIDsCompletedEventArgs> inValue = this.getLanguageByIDsCompletedHandler;
+                System.EventHandler<GetLanguageByIDsCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetLanguageByIDsCompletedEventArgs> value2 = ((System.EventHandler<GetLanguageByIDsCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetLanguageByIDsCompletedEventArgs> newValue = ((System.EventHandler<GetLanguageByIDsCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getLanguageByIDsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<CreateSecurityListsCompletedEventArgs> CreateSecurityListsCompleted {
             add {
-                System.EventHandler<CreateSecurityListsCompletedEventArgs> eventHandler = this.createSecurityListsCompletedHandler;
-                System.EventHandler<CreateSecurityListsCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateSecurityListsCompletedEventArgs> inValue = this.createSecurityListsCompletedHandler;
+                System.EventHandler<CreateSecurityListsCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateSecurityListsCompletedEventArgs> value2 = ((System.EventHandler<CreateSecurityListsCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createSecurityListsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateSecurityListsCompletedEventArgs> newValue = ((System.EventHandler<CreateSecurityListsCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createSecurityListsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<CreateSecurityListsCompletedEventArgs> eventHandler = this.createSecurityListsCompletedHandler;
-                System.EventHandler<CreateSecurityListsCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateSecurityListsCompletedEventArgs> inValue = this.createSecurityListsCompletedHandler;
+                System.EventHandler<CreateSecurityListsCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateSecurityListsCompletedEventArgs> value2 = ((System.EventHandler<CreateSecurityListsCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createSecurityListsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateSecurityListsCompletedEventArgs> newValue = ((System.EventHandler<CreateSecurityListsCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createSecurityListsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<GetGlobalCompletedEventArgs> GetGlobalCompleted {
             add {
-                System.EventHandler<GetGlobalCompletedEventArgs> eventHandler = this.getGlobalCompletedHandler;
-                System.EventHandler<GetGlobalCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetGlobalCompletedEventArgs> inValue = this.getGlobalCompletedHandler;
+                System.EventHandler<GetGlobalCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetGlobalCompletedEventArgs> value2 = ((System.EventHandler<GetGlobalCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getGlobalCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetGlobalCompletedEventArgs> newValue = ((System.EventHandler<GetGlobalCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getGlobalCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetGlobalCompletedEventArgs> eventHandler = this.getGlobalCompletedHandler;
-                System.EventHandler<GetGlobalCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetGlobalCompletedEventArgs> inValue = this.getGlobalCompletedHandler;
+                System.EventHandler<GetGlobalCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetGlobalCompletedEventArgs> value2 = ((System.EventHandler<GetGlobalCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getGlobalCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetGlobalCompletedEventArgs> newValue = ((System.EventHandler<GetGlobalCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getGlobalCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<SetGlobalCompletedEventArgs> SetGlobalCompleted {
             add {
-                System.EventHandler<SetGlobalCompletedEventArgs> eventHandler = this.setGlobalCompletedHandler;
-                System.EventHandler<SetGlobalCompletedEventArgs> eventHandler2;
+                System.EventHandler<SetGlobalCompletedEventArgs> inValue = this.setGlobalCompletedHandler;
+                System.EventHandler<SetGlobalCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<SetGlobalCompletedEventArgs> value2 = ((System.EventHandler<SetGlobalCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.setGlobalCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<SetGlobalCompletedEventArgs> newValue = ((System.EventHandler<SetGlobalCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.setGlobalCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<SetGlobalCompletedEventArgs> eventHandler = this.setGlobalCompletedHandler;
-                System.EventHandler<SetGlobalCompletedEventArgs> eventHandler2;
+                System.EventHandler<SetGlobalCompletedEventArgs> inValue = this.setGlobalCompletedHandler;
+                System.EventHandler<SetGlobalCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<SetGlobalCompletedEventArgs> value2 = ((System.EventHandler<SetGlobalCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.setGlobalCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<SetGlobalCompletedEventArgs> newValue = ((System.EventHandler<SetGlobalCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.setGlobalCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<AuthenticateCompletedEventArgs> AuthenticateCompleted {
             add {
-                System.EventHandler<AuthenticateCompletedEventArgs> eventHandler = this.authenticateCompletedHandler;
-                System.EventHandler<AuthenticateCompletedEventArgs> eventHandler2;
+                System.EventHandler<AuthenticateCompletedEventArgs> inValue = this.authenticateCompletedHandler;
+                System.EventHandler<AuthenticateCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<AuthenticateCompletedEventArgs> value2 = ((System.EventHandler<AuthenticateCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.authenticateCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<AuthenticateCompletedEventArgs> newValue = ((System.EventHandler<AuthenticateCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.authenticateCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<AuthenticateCompletedEventArgs> eventHandler = this.authenticateCompletedHandler;
-                System.EventHandler<AuthenticateCompletedEventArgs> eventHandler2;
+                System.EventHandler<AuthenticateCompletedEventArgs> inValue = this.authenticateCompletedHandler;
+                System.EventHandler<AuthenticateCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<AuthenticateCompletedEventArgs> value2 = ((System.EventHandler<AuthenticateCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.authenticateCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<AuthenticateCompletedEventArgs> newValue = ((System.EventHandler<AuthenticateCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.authenticateCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<AbortReportCompletedEventArgs> AbortReportCompleted {
             add {
-                System.EventHandler<AbortReportCompletedEventArgs> eventHandler = this.abortReportCompletedHandler;
-                System.EventHandler<AbortReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<AbortReportCompletedEventArgs> inValue = this.abortReportCompletedHandler;
+                System.EventHandler<AbortReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<AbortReportCompletedEventArgs> value2 = ((System.EventHandler<AbortReportCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.abortReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<AbortReportCompletedEventArgs> newValue = ((System.EventHandler<AbortReportCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.abortReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<AbortReportCompletedEventArgs> eventHandler = this.abortReportCompletedHandler;
-                System.EventHandler<AbortReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<AbortReportCompletedEventArgs> inValue = this.abortReportCompletedHandler;
+                System.EventHandler<AbortReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<AbortReportCompletedEventArgs> value2 = ((System.EventHandler<AbortReportCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.abortReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<AbortReportCompletedEventArgs> newValue = ((System.EventHandler<AbortReportCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.abortReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<RunSavedReportCompletedEventArgs> RunSavedReportCompleted {
             add {
-                System.EventHandler<RunSavedReportCompletedEventArgs> eventHandler = this.runSavedReportCompletedHandler;
-                System.EventHandler<RunSavedReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<RunSavedReportCompletedEventArgs> inValue = this.runSavedReportCompletedHandler;
+                System.EventHandler<RunSavedReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<RunSavedReportCompletedEventArgs> value2 = ((System.EventHandler<RunSavedReportCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.runSavedReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<RunSavedReportCompletedEventArgs> newValue = ((System.EventHandler<RunSavedReportCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.runSavedReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<RunSavedReportCompletedEventArgs> eventHandler = this.runSavedReportCompletedHandler;
-                System.EventHandler<RunSavedReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<RunSavedReportCompletedEventArgs> inValue = this.runSavedReportCompletedHandler;
+                System.EventHandler<RunSavedReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<RunSavedReportCompletedEventArgs> value2 = ((System.EventHandler<RunSavedReportCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.runSavedReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<RunSavedReportCompletedEventArgs> newValue = ((System.EventHandler<RunSavedReportCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.runSavedReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<CreateReportCompletedEventArgs> CreateReportCompleted {
             add {
-                System.EventHandler<CreateReportCompletedEventArgs> eventHandler = this.createReportCompletedHandler;
-                System.EventHandler<CreateReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateReportCompletedEventArgs> inValue = this.createReportCompletedHandler;
+                System.EventHandler<CreateReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateReportCompletedEventArgs> value2 = ((System.EventHandler<CreateReportCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateReportCompletedEventArgs> newValue = ((System.EventHandler<CreateReportCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<CreateReportCompletedEventArgs> eventHandler = this.createReportCompletedHandler;
-                System.EventHandler<CreateReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateReportCompletedEventArgs> inValue = this.createReportCompletedHandler;
+                System.EventHandler<CreateReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateReportCompletedEventArgs> value2 = ((System.EventHandler<CreateReportCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateReportCompletedEventArgs> newValue = ((System.EventHandler<CreateReportCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
         
         public event System.EventHandler<CreateReportExternalCompletedEventArgs> CreateReportExternalCompleted {
             add {
-                System.EventHandler<CreateReportExternalCompletedEventArgs> eventHandler = this.createReportExternalCompletedHandler;
-                System.EventHandler<CreateReportExternalCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateReportExternalCompletedEventArgs> inValue = this.createReportExternalCompletedHandler;
+                System.EventHandler<CreateReportExternalCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateReportExternalCompletedEventArgs> value2 = ((System.EventHandler<CreateReportExternalCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createReportExternalCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateReportExternalCompletedEventArgs> newValue = ((System.EventHandler<CreateReportExternalCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createReportExternalCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<CreateReportExternalCompletedEventArgs> eventHandler = this.createReportExternalCompletedHandler;
-                System.EventHandler<CreateReportExternalCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateReportExternalCompletedEventArgs> inValue = this.createReportExternalCompletedHandler;
+                System.EventHandler<CreateReportExternalCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateReportExternalCompletedEventArgs> value2 = ((System.EventHandler<CreateReportExternalCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createReportExternalCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateReportExternalCompletedEventArgs> newValue = ((System.EventHandler<CreateReportExternalCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createReportExternalCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<AuthWithSSLCompletedEventArgs> AuthWithSSLCompleted {
             add {
-                System.EventHandler<AuthWithSSLCompletedEventArgs> eventHandler = this.authWithSSLCompletedHandler;
-                System.EventHandler<AuthWithSSLCompletedEventArgs> eventHandler2;
+                System.EventHandler<AuthWithSSLCompletedEventArgs> inValue = this.authWithSSLCompletedHandler;
+                System.EventHandler<AuthWithSSLCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<AuthWithSSLCompletedEventArgs> value2 = ((System.EventHandler<AuthWithSSLCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.authWithSSLCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<AuthWithSSLCompletedEventArgs> newValue = ((System.EventHandler<AuthWithSSLCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.authWithSSLCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<AuthWithSSLCompletedEventArgs> eventHandler = this.authWithSSLCompletedHandler;
-                System.EventHandler<AuthWithSSLCompletedEventArgs> eventHandler2;
+                System.EventHandler<AuthWithSSLCompletedEventArgs> inValue = this.authWithSSLCompletedHandler;
+                System.EventHandler<AuthWithSSLCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<AuthWithSSLCompletedEventArgs> value2 = ((System.EventHandler<AuthWithSSLCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.authWithSSLCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<AuthWithSSLCompletedEventArgs> newValue = ((System.EventHandler<AuthWithSSLCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.authWithSSLCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
         
         public event System.EventHandler<RunMacroCompletedEventArgs> RunMacroCompleted {
             add {
-                System.EventHandler<RunMacroCompletedEventArgs> eventHandler = this.runMacroCompletedHandler;
-                System.EventHandler<RunMacroCompletedEventArgs> eventHandler2;
+                System.EventHandler<RunMacroCompletedEventArgs> inValue = this.runMacroCompletedHandler;
+                System.EventHandler<RunMacroCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<RunMacroCompletedEventArgs> value2 = ((System.EventHandler<RunMacroCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.runMacroCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<RunMacroCompletedEventArgs> newValue = ((System.EventHandler<RunMacroCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.runMacroCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<RunMacroCompletedEventArgs> eventHandler = this.runMacroCompletedHandler;
-                System.EventHandler<RunMacroCompletedEventArgs> eventHandler2;
+                System.EventHandler<RunMacroCompletedEventArgs> inValue = this.runMacroCompletedHandler;
+                System.EventHandler<RunMacroCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<RunMacroCompletedEventArgs> value2 = ((System.EventHandler<RunMacroCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.runMacroCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<RunMacroCompletedEventArgs> newValue = ((System.EventHandler<RunMacroCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.runMacroCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<CreateWorkorderReportCompletedEventArgs> CreateWorkorderReportCompleted {
             add {
-                System.EventHandler<CreateWorkorderReportCompletedEventArgs> eventHandler = this.createWorkorderReportCompletedHandler;
-                System.EventHandler<CreateWorkorderReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateWorkorderReportCompletedEventArgs> inValue = this.createWorkorderReportCompletedHandler;
+                System.EventHandler<CreateWorkorderReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateWorkorderReportCompletedEventArgs> value2 = ((System.EventHandler<CreateWorkorderReportCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createWorkorderReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateWorkorderReportCompletedEventArgs> newValue = ((System.EventHandler<CreateWorkorderReportCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createWorkorderReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<CreateWorkorderReportCompletedEventArgs> eventHandler = this.createWorkorderReportCompletedHandler;
-                System.EventHandler<CreateWorkorderReportCompletedEventArgs> eventHandler2;
+                System.EventHandler<CreateWorkorderReportCompletedEventArgs> inValue = this.createWorkorderReportCompletedHandler;
+                System.EventHandler<CreateWorkorderReportCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CreateWorkorderReportCompletedEventArgs> value2 = ((System.EventHandler<CreateWorkorderReportCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.createWorkorderReportCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CreateWorkorderReportCompletedEventArgs> newValue = ((System.EventHandler<CreateWorkorderReportCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.createWorkorderReportCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<CheckForPrintJobsCompletedEventArgs> CheckForPrintJobsCompleted {
             add {
-                System.EventHandler<CheckForPrintJobsCompletedEventArgs> eventHandler = this.checkForPrintJobsCompletedHandler;
-                System.EventHandler<CheckForPrintJobsCompletedEventArgs> eventHandler2;
+                System.EventHandler<CheckForPrintJobsCompletedEventArgs> inValue = this.checkForPrintJobsCompletedHandler;
+                System.EventHandler<CheckForPrintJobsCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CheckForPrintJobsCompletedEventArgs> value2 = ((System.EventHandler<CheckForPrintJobsCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.checkForPrintJobsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CheckForPrintJobsCompletedEventArgs> newValue = ((System.EventHandler<CheckForPrintJobsCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.checkForPrintJobsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<CheckForPrintJobsCompletedEventArgs> eventHandler = this.checkForPrintJobsCompletedHandler;
-                System.EventHandler<CheckForPrintJobsCompletedEventArgs> eventHandler2;
+                System.EventHandler<CheckForPrintJobsCompletedEventArgs> inValue = this.checkForPrintJobsCompletedHandler;
+                System.EventHandler<CheckForPrintJobsCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<CheckForPrintJobsCompletedEventArgs> value2 = ((System.EventHandler<CheckForPrintJobsCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.checkForPrintJobsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<CheckForPrintJobsCompletedEventArgs> newValue = ((System.EventHandler<CheckForPrintJobsCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.checkForPrintJobsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeletePrintJobsCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler = this.deletePrintJobsCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = this.deletePrintJobsCompletedHandler;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> value2 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.deletePrintJobsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.deletePrintJobsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler = this.deletePrintJobsCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = this.deletePrintJobsCompletedHandler;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> value2 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.deletePrintJobsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.deletePrintJobsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetPrinterListCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler = this.setPrinterListCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = this.setPrinterListCompletedHandler;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> value2 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.setPrinterListCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.setPrinterListCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler = this.setPrinterListCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = this.setPrinterListCompletedHandler;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> value2 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.setPrinterListCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.setPrinterListCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> LogPrintServiceErrorsCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler = this.logPrintServiceErrorsCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = this.logPrintServiceErrorsCompletedHandler;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> value2 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.logPrintServiceErrorsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.logPrintServiceErrorsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler = this.logPrintServiceErrorsCompletedHandler;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eventHandler2;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = this.logPrintServiceErrorsCompletedHandler;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> value2 = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.logPrintServiceErrorsCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newValue = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.logPrintServiceErrorsCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
         
         public event System.EventHandler<DoRCMCompletedEventArgs> DoRCMCompleted {
             add {
-                System.EventHandler<DoRCMCompletedEventArgs> eventHandler = this.doRCMCompletedHandler;
-                System.EventHandler<DoRCMCompletedEventArgs> eventHandler2;
+                System.EventHandler<DoRCMCompletedEventArgs> inValue = this.doRCMCompletedHandler;
+                System.EventHandler<DoRCMCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<DoRCMCompletedEventArgs> value2 = ((System.EventHandler<DoRCMCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.doRCMCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<DoRCMCompletedEventArgs> newValue = ((System.EventHandler<DoRCMCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.doRCMCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<DoRCMCompletedEventArgs> eventHandler = this.doRCMCompletedHandler;
-                System.EventHandler<DoRCMCompletedEventArgs> eventHandler2;
+                System.EventHandler<DoRCMCompletedEventArgs> inValue = this.doRCMCompletedHandler;
+                System.EventHandler<DoRCMCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<DoRCMCompletedEventArgs> value2 = ((System.EventHandler<DoRCMCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.doRCMCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<DoRCMCompletedEventArgs> newValue = ((System.EventHandler<DoRCMCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.doRCMCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<GetServerTimeCompletedEventArgs> GetServerTimeCompleted {
             add {
-                System.EventHandler<GetServerTimeCompletedEventArgs> eventHandler = this.getServerTimeCompletedHandler;
-                System.EventHandler<GetServerTimeCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetServerTimeCompletedEventArgs> inValue = this.getServerTimeCompletedHandler;
+                System.EventHandler<GetServerTimeCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetServerTimeCompletedEventArgs> value2 = ((System.EventHandler<GetServerTimeCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getServerTimeCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetServerTimeCompletedEventArgs> newValue = ((System.EventHandler<GetServerTimeCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getServerTimeCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetServerTimeCompletedEventArgs> eventHandler = this.getServerTimeCompletedHandler;
-                System.EventHandler<GetServerTimeCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetServerTimeCompletedEventArgs> inValue = this.getServerTimeCompletedHandler;
+                System.EventHandler<GetServerTimeCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetServerTimeCompletedEventArgs> value2 = ((System.EventHandler<GetServerTimeCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getServerTimeCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetServerTimeCompletedEventArgs> newValue = ((System.EventHandler<GetServerTimeCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getServerTimeCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
         
         public event System.EventHandler<LinkToRecordsetCompletedEventArgs> LinkToRecordsetCompleted {
             add {
-                System.EventHandler<LinkToRecordsetCompletedEventArgs> eventHandler = this.linkToRecordsetCompletedHandler;
-                System.EventHandler<LinkToRecordsetCompletedEventArgs> eventHandler2;
+                System.EventHandler<LinkToRecordsetCompletedEventArgs> inValue = this.linkToRecordsetCompletedHandler;
+                System.EventHandler<LinkToRecordsetCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<LinkToRecordsetCompletedEventArgs> value2 = ((System.EventHandler<LinkToRecordsetCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.linkToRecordsetCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<LinkToRecordsetCompletedEventArgs> newValue = ((System.EventHandler<LinkToRecordsetCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.linkToRecordsetCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<LinkToRecordsetCompletedEventArgs> eventHandler = this.linkToRecordsetCompletedHandler;
-                System.EventHandler<LinkToRecordsetCompletedEventArgs> eventHandler2;
+                System.EventHandler<LinkToRecordsetCompletedEventArgs> inValue = this.linkToRecordsetCompletedHandler;
+                System.EventHandler<LinkToRecordsetCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<LinkToRecordsetCompletedEventArgs> value2 = ((System.EventHandler<LinkToRecordsetCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.linkToRecordsetCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<LinkToRecordsetCompletedEventArgs> newValue = ((System.EventHandler<LinkToRecordsetCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.linkToRecordsetCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
 
         public event System.EventHandler<GetDefaultLogoCompletedEventArgs> GetDefaultLogoCompleted {
             add {
-                System.EventHandler<GetDefaultLogoCompletedEventArgs> eventHandler = this.getDefaultLogoCompletedHandler;
-                System.EventHandler<GetDefaultLogoCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetDefaultLogoCompletedEventArgs> inValue = this.getDefaultLogoCompletedHandler;
+                System.EventHandler<GetDefaultLogoCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetDefaultLogoCompletedEventArgs> value2 = ((System.EventHandler<GetDefaultLogoCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getDefaultLogoCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetDefaultLogoCompletedEventArgs> newValue = ((System.EventHandler<GetDefaultLogoCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getDefaultLogoCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetDefaultLogoCompletedEventArgs> eventHandler = this.getDefaultLogoCompletedHandler;
-                System.EventHandler<GetDefaultLogoCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetDefaultLogoCompletedEventArgs> inValue = this.getDefaultLogoCompletedHandler;
+                System.EventHandler<GetDefaultLogoCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetDefaultLogoCompletedEventArgs> value2 = ((System.EventHandler<GetDefaultLogoCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getDefaultLogoCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetDefaultLogoCompletedEventArgs> newValue = ((System.EventHandler<GetDefaultLogoCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getDefaultLogoCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
         
         public event System.EventHandler<GetImageFromLibraryCompletedEventArgs> GetImageFromLibraryCompleted {
             add {
-                System.EventHandler<GetImageFromLibraryCompletedEventArgs> eventHandler = this.getImageFromLibraryCompletedHandler;
-                System.EventHandler<GetImageFromLibraryCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetImageFromLibraryCompletedEventArgs> inValue = this.getImageFromLibraryCompletedHandler;
+                System.EventHandler<GetImageFromLibraryCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetImageFromLibraryCompletedEventArgs> value2 = ((System.EventHandler<GetImageFromLibraryCompletedEventArgs>)(object)(global::System.Delegate.Combine(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getImageFromLibraryCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetImageFromLibraryCompletedEventArgs> newValue = ((System.EventHandler<GetImageFromLibraryCompletedEventArgs>)(global::System.Delegate.Combine(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getImageFromLibraryCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
             remove {
-                System.EventHandler<GetImageFromLibraryCompletedEventArgs> eventHandler = this.getImageFromLibraryCompletedHandler;
-                System.EventHandler<GetImageFromLibraryCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetImageFromLibraryCompletedEventArgs> inValue = this.getImageFromLibraryCompletedHandler;
+                System.EventHandler<GetImageFromLibraryCompletedEventArgs> oldValue;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetImageFromLibraryCompletedEventArgs> value2 = ((System.EventHandler<GetImageFromLibraryCompletedEventArgs>)(object)(global::System.Delegate.Remove(eventHandler2, value)));
-                    eventHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getImageFromLibraryCompletedHandler, value2, eventHandler2);
+                    oldValue = inValue;
+                    System.EventHandler<GetImageFromLibraryCompletedEventArgs> newValue = ((System.EventHandler<GetImageFromLibraryCompletedEventArgs>)(global::System.Delegate.Remove(oldValue, value)));
+                    inValue = global::System.Threading.Interlocked.CompareExchange(ref this.getImageFromLibraryCompletedHandler, newValue, oldValue);
                 } 
-                while ((object)eventHandler != (object)eventHandler2);
+                while ((object)inValue != (object)oldValue);
             }
         }
     }
