@@ -16,8 +16,6 @@ namespace ProjectSetup
 
             UtilitySoapClient proxy = new UtilitySoapClient();
 
-            App app = (App)Application.Current;
-
             string wsURL = GetParameter("UtilityServiceUrl");
             proxy.Endpoint.Address = new EndpointAddress(wsURL);
 

@@ -16,7 +16,7 @@ namespace ProjectSetup
     public partial class ProjectReport : UserControl
     {
         OBMETROClient _SVC = null;
-        OBMETROProject _SelectedOBMETROProject = null;
+        OBMETROProject _SelectedProject = null;
         ObservableCollection<OBMETROCodedField> _Releases = new ObservableCollection<OBMETROCodedField>();
         ObservableCollection<OBMETROCodedField> _Groups = new ObservableCollection<OBMETROCodedField>();
         ObservableCollection<OBMETROCodedField> _WOTypes = new ObservableCollection<OBMETROCodedField>();
@@ -24,12 +24,12 @@ namespace ProjectSetup
         ObservableCollection<OBMETROCodedField> _CostCenters = new ObservableCollection<OBMETROCodedField>();
         ObservableCollection<OBMETROCodedField> _Priorities = new ObservableCollection<OBMETROCodedField>();
         ObservableCollection<OBMETROCodedField> _Employees = new ObservableCollection<OBMETROCodedField>();
-        public ProjectReport(OBMETROClient svc, OBMETROProject selectedOBMETROProject)
+        public ProjectReport(OBMETROClient svc, OBMETROProject selectedProject)
         {
             InitializeComponent();
 
             _SVC = svc;
-            _SelectedOBMETROProject = selectedOBMETROProject;
+            _SelectedProject = selectedProject;
 
             cboReportPeriod.Items.Add("Day");
             cboReportPeriod.Items.Add("Week");
@@ -130,11 +130,11 @@ namespace ProjectSetup
             currentFilter = "Project";
             cboFilter.SelectedIndex = 0;
             
-            if (_SelectedOBMETROProject != null)
+            if (_SelectedProject != null)
             {
                 for (int i = 0; i < _Releases.Count; i++)
                 {
-                    if(_SelectedOBMETROProject.ID.ToString() == _Releases[i].CODE)
+                    if(_SelectedProject.ID.ToString() == _Releases[i].CODE)
                     {
                         lstFilter.SelectedItem = _Releases[i];
                         break;

@@ -37,12 +37,12 @@ namespace ProjectSetup
             DisplayRecord();
         }
 
-        public EditProject(OBMETROProject OBMETROProject, ObservableCollection<OBMETROProject> allProjects, OBMETROClient svc)
+        public EditProject(OBMETROProject project, ObservableCollection<OBMETROProject> allProjects, OBMETROClient svc)
         {
             InitializeComponent();
             bNewRecord = false;
             _AllProjects = allProjects;
-            _Project = OBMETROProject;
+            _Project = project;
             _SVC = svc;
             DisplayRecord();
         }

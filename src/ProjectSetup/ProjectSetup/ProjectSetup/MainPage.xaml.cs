@@ -131,10 +131,10 @@ namespace ProjectSetup
             }
             else if (tvProjects.SelectedItem is RPLWOGroup)
             {
-                RPLWOGroup RPLWOGroup = tvProjects.SelectedItem as RPLWOGroup;
-                OBMETROProject project = _Projects.First(x => x.ID == RPLWOGroup.ParentID);
-                project.WOGroups.Remove(RPLWOGroup);
-                _SVC.DeleteWOGroupAsync(RPLWOGroup);
+                RPLWOGroup group = tvProjects.SelectedItem as RPLWOGroup;
+                OBMETROProject project = _Projects.First(x => x.ID == group.ParentID);
+                project.WOGroups.Remove(group);
+                _SVC.DeleteWOGroupAsync(group);
 
             }
             else if (tvProjects.SelectedItem is OBMETROProject)
