@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 5: the Edit project dialog's jobs, through the program as the host runs it.</summary>
+    /// <summary>The Edit project dialog, through the program as the host runs it.</summary>
     public class EditProjectTests
     {
         static string Do(ProgramRun run, params string[] actions)

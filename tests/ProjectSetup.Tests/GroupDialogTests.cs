@@ -2,7 +2,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 6: WOGroupSetup and ProjectSequence, through the program.</summary>
+    /// <summary>WOGroupSetup and ProjectSequence, through the program.</summary>
     public class GroupDialogTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 4: the program starts, and the main page's jobs.</summary>
+    /// <summary>The program starts, and the main page's buttons.</summary>
     public class MainPageTests
     {
         [Fact]

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 8: MouseScrollBehavior, as the views attach it, scrolls the trees.</summary>
+    /// <summary>MouseScrollBehavior, as the views attach it, scrolls the trees.</summary>
     public class MouseScrollTests
     {
         [Fact]

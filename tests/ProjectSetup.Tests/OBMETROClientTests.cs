@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 2: OBMETROClient, from the client configuration, reaches DataAccess.svc.</summary>
+    /// <summary>OBMETROClient, from the client configuration, reaches DataAccess.svc.</summary>
     [Collection("Servers")]
     public class OBMETROClientTests
     {

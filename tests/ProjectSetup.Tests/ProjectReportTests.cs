@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 7: the report dialog as the main page's Report button opens it.</summary>
+    /// <summary>The report dialog as the main page's Report button opens it.</summary>
     public class ProjectReportTests
     {
         /// <summary>Keeps what is printed, and the screen as it is when the report's window opens.</summary>

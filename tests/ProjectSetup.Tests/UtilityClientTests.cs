@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ProjectSetup.Tests
 {
-    /// <summary>Issue 3: UtilitySoapClient, from the client configuration, reaches Utility.asmx.</summary>
+    /// <summary>UtilitySoapClient, from the client configuration, reaches Utility.asmx.</summary>
     [Collection("Servers")]
     public class UtilityClientTests
     {
