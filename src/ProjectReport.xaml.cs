@@ -181,6 +181,12 @@ namespace ProjectSetup
 
         private void Run_Click(object sender, RoutedEventArgs e)
         {
+            if (!dtStartDate.SelectedDate.HasValue)
+            {
+                MessageBox.Show("Please select a valid start date");
+                return;
+            }
+
             string cParameters = "";
             string cFilters = "";
 
