@@ -263,7 +263,7 @@ namespace ProjectSetup
                     _SVC.UpdateProjectAsync(_Project, bNewRecord);
                 }
                 else
-                    _SVC.AddWorkOrderToProjectAsync(_CurrentWorkOrder, "PDI", _Project.ID);
+                    _SVC.AddWorkOrderToProjectAsync(_CurrentWorkOrder, "PDI", _Project.ID, _CurrentWorkOrder);
             }
         }
 
@@ -278,7 +278,7 @@ namespace ProjectSetup
                 _Project.ID = e.Result;
                 _AllProjects.Add(_Project);
                 bNewRecord = false;
-                _SVC.AddWorkOrderToProjectAsync(_CurrentWorkOrder, "PDI", _Project.ID);
+                _SVC.AddWorkOrderToProjectAsync(_CurrentWorkOrder, "PDI", _Project.ID, _CurrentWorkOrder);
             }
             _SVC.UpdateProjectCompleted -= AddWOCompleted;
             btnAddWO.IsEnabled = true;
@@ -292,8 +292,8 @@ namespace ProjectSetup
             }
             else if (e.Result == "")
             {
-                lstWorkOrders.Items.Add(_CurrentWorkOrder);
-                _Project.WorkOrders.Add(_CurrentWorkOrder);
+                lstWorkOrders.Items.Add((int)e.UserState);
+                _Project.WorkOrders.Add((int)e.UserState);
             }
             else
             {
