@@ -113,6 +113,7 @@ namespace ProjectSetup
                 txtWorkOrder.Focus();
                 return;
             }
+            btnAddWO.IsEnabled = false;
             _SVC.AddWorkOrderCompleted += AddWorkOrderCompleted;
             _SVC.AddWorkOrderAsync(woNumber, _Group);
         }
@@ -128,6 +129,7 @@ namespace ProjectSetup
                 _Group.WorkOrders.Add(e.Result);
             }
             _SVC.AddWorkOrderCompleted -= AddWorkOrderCompleted;
+            btnAddWO.IsEnabled = true;
         }
 
         private void ButtonRemoveWO_Click(object sender, RoutedEventArgs e)
