@@ -93,7 +93,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _Groups = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _Groups.Add(field);
             _SVC.GetGroupNamesCompleted -= new EventHandler<GetGroupNamesCompletedEventArgs>(svc_GetGroupNamesCompleted);
         }
 
@@ -102,7 +103,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _Priorities = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _Priorities.Add(field);
             _SVC.GetPrioritiesCompleted -= new EventHandler<GetPrioritiesCompletedEventArgs>(svc_GetPrioritiesCompleted);
         }
 
@@ -111,7 +113,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _CostCenters = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _CostCenters.Add(field);
             _SVC.GetAccountsCompleted -= new EventHandler<GetAccountsCompletedEventArgs>(svc_GetAccountsCompleted);
 
             currentFilter4 = "Cost Center";
@@ -123,7 +126,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _Releases = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _Releases.Add(field);
 
             _SVC.GetReleasesCompleted -= new EventHandler<GetReleasesCompletedEventArgs>(svc_GetReleasesCompleted);
 
@@ -148,7 +152,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _Employees = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _Employees.Add(field);
             _SVC.GetEmployeesCompleted -= new EventHandler<GetEmployeesCompletedEventArgs>(svc_GetEmployeesCompleted);
         }
 
@@ -157,7 +162,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _WOTypes = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _WOTypes.Add(field);
             _SVC.GetWOTypesCompleted -= new EventHandler<GetWOTypesCompletedEventArgs>(svc_GetWOTypesCompleted);
             currentFilter2 = "WO Type";
             cboFilter2.SelectedIndex = 2;
@@ -168,7 +174,8 @@ namespace ProjectSetup
             if (e.Error != null)
                 MessageBox.Show(e.Error.ToString());
             else
-                _WOStatus = e.Result;
+                foreach (OBMETROCodedField field in e.Result)
+                    _WOStatus.Add(field);
             _SVC.GetWOStatusesCompleted -= new EventHandler<GetWOStatusesCompletedEventArgs>(svc_GetWOStatusesCompleted);
             currentFilter3 = "WO Status";
             cboFilter3.SelectedIndex = 3;
