@@ -38,6 +38,8 @@ namespace ProjectSetup
 
         private static void ws_CreateReportExternalCompleted(object sender, CreateReportExternalCompletedEventArgs e)  
         {
+                ((UtilitySoapClient)sender).CloseAsync();
+
                 if (e.Error != null)
                 {
                     MessageBox.Show(e.Error.ToString());
