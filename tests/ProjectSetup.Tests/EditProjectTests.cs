@@ -113,6 +113,11 @@ namespace ProjectSetup.Tests
                 Assert.Contains("tvProject:\n" + warehouse + "[<< Add]", screen);
                 Assert.Contains("tvAvailable:\n" + warehouse + "  > Boiler Replacement\n      Packing\n        1002\n", screen);
                 Assert.Contains("tvProjects:\n" + warehouse + "    Boiler Replacement\n      Packing\n        1002\n    Roof Repair\n", Do(run, "click Cancel", "click Refresh"));
+
+                // into a new project: the group leaves its old project on the server too
+                screen = Do(run, "click Add", "type txtProject Pond Liner", "select tvAvailable Packing", "click << Add", "click OK", "click Refresh");
+                Assert.Contains("tvProjects:\n" + warehouse + "    Boiler Replacement\n    Roof Repair\n", screen);
+                Assert.Contains("tvProject:\n    Pond Liner\n      Packing\n        1002\n", Do(run, "select tvProjects Pond Liner", "click Edit"));
             }
         }
 
