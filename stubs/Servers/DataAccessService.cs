@@ -161,10 +161,8 @@ namespace Servers
                 {
                     group.ParentID = project.ID;
                     if (group.WorkOrders == null) group.WorkOrders = new ObservableCollection<OBMETROWorkOrder>();
+                    DeleteWOGroup(group);   // a group belongs to one project: it leaves any other that holds it
                 }
-                // a group belongs to one project: the groups sent with it leave any other project
-                foreach (OBMETROProject other in _projects.Where(p => p.ID != project.ID))
-                    foreach (RPLWOGroup g in other.WOGroups.Where(g => project.WOGroups.Any(m => m.ID == g.ID)).ToList()) other.WOGroups.Remove(g);
                 if (bNewRecord) _projects.Add(project); else _projects[index] = project;
                 return project.ID;
             }
